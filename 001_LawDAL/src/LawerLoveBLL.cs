@@ -1,0 +1,6 @@
+using LawEntity;
+using System.Data.Linq;
+
+namespace LawDAL
+{
+}

@@ -1,0 +1,59 @@
+/*
+ * Defines case status flags and parses a comma-separated list of their names into one combined
+ * enum value.
+ */
+using System;
+using System.Collections.Generic;
+using System.Text;
+
+namespace LawEntity
+{
+    [Flags]
+    public enum CaseState
+    {
+        /// <summary>
+        /// Powers of two so states combine: Approve and SetFile together give 5.
+        /// </summary>
+        Approve = 1,
+        CaseClose = 2,
+        SetFile = 4
+    }
+    public class StatueCode
+    {
+        /// <summary>   
+        /// <para>功能：枚举翻译，获取枚举的组合值</para>   
+        /// </summary>   
+        /// <param name="enumType">枚举的Type</param>   
+        /// <param name="value">该枚举的值</param>   
+        /// <returns>枚举项的组合值（object）</returns>   
+        public static object CodeTranslate(Type enumType, string value)
+        {
+            string[] enumName = value.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+
+            StringBuilder sb = new StringBuilder();
+
+            foreach (string s in enumName)
+            {
+                // Names are checked exactly after trimming, so unknown or numeric entries throw
+                // before parsing.
+                if (!Enum.IsDefined(enumType, s.Trim()))
+                {
+                    throw new ArgumentException("无法识别的值：" + s, "value");
+                }
+                else
+                {
+                    sb.Append(s + ",");
+                }
+            }
+
+            // Drops the trailing comma; empty or comma-only input leaves nothing, and Enum.Parse
+            // then throws.
+            if (sb.Length > 0)
+                sb = sb.Remove(sb.Length - 1, 1);
+
+            return Enum.Parse(enumType, sb.ToString());
+
+        }
+
+    }
+}
