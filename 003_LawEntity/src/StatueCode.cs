@@ -14,9 +14,15 @@ namespace LawEntity
         /// <summary>
         /// Powers of two so states combine: Approve and SetFile together give 5.
         /// </summary>
-        Approve = 1,
-        CaseClose = 2,
-        SetFile = 4
+        Approve = 初始,
+        CaseClose = 结束,
+        SetFile = 归档,
+        Approved = 初始, Closed = 结束, Close = 结束, Finished = 结束, Docketed = 归档,
+        // The stored text is the last name of a value: keep these last, and give 0 one name only.
+        正常 = 0,
+        初始 = 1,
+        结束 = 2,
+        归档 = 4
     }
     public class StatueCode
     {

@@ -335,6 +335,30 @@ namespace LawBLL
 
 
         /// <summary>
+        /// 购买确认：返回 "代码[,月数]"，连不上网站时返回 "####"
+        /// </summary>
+        public string payConfirm(string user, string password)
+        {
+            string msg = "####";
+            string url = regkey.readKey("bmwebsite");
+            if (!string.IsNullOrEmpty(url))
+            {
+                url = string.Format("{0}?webusername={1}&webpassword={2}&computerid={3}", url, transform(user), transform(password), ThirdDLLImport.GetComputerID());
+                ConnectionWebSite(url, delegate(string answer) { if (answer != "timeout") msg = answer; });
+            }
+            return msg;
+        }
+
+        /// <summary>
+        /// 已试用天数；没有安装日期时返回 -1
+        /// </summary>
+        public int GetUseDays()
+        {
+            int days;
+            return CheckInstallDate(int.MaxValue, out days) ? days : -1;
+        }
+
+        /// <summary>
         /// 激活成功后 写入注册码
         /// </summary>
         /// <param name="regeditid"></param>

@@ -154,17 +154,17 @@ namespace LawBLL
             titleCell.SetCellValue(title);
             //单元格样式
             HSSFCellStyle cellStyle = (HSSFCellStyle)workbook.CreateCellStyle();
-            cellStyle.Alignment = HorizontalAlignment.CENTER;
-            cellStyle.VerticalAlignment = VerticalAlignment.CENTER;                
-            cellStyle.BorderBottom = BorderStyle.THIN;
-            cellStyle.BorderLeft = BorderStyle.THIN;
-            cellStyle.BorderRight = BorderStyle.THIN;
-            cellStyle.BorderTop = BorderStyle.THIN;
+            cellStyle.Alignment = HorizontalAlignment.Center;
+            cellStyle.VerticalAlignment = VerticalAlignment.Center;                
+            cellStyle.BorderBottom = BorderStyle.Thin;
+            cellStyle.BorderLeft = BorderStyle.Thin;
+            cellStyle.BorderRight = BorderStyle.Thin;
+            cellStyle.BorderTop = BorderStyle.Thin;
             //字体样式
             IFont fonttitle = workbook.CreateFont();
             fonttitle.FontHeightInPoints = 20;
             fonttitle.FontName = "黑体";
-            fonttitle.Boldweight = (short)FontBoldWeight.BOLD;
+            fonttitle.Boldweight = (short)FontBoldWeight.Bold;
             cellStyle.SetFont(fonttitle);
 
             titleCell.CellStyle = cellStyle;
@@ -176,12 +176,12 @@ namespace LawBLL
             // Each area gets its own new style and font object. Reusing the variables does not
             // change the style already assigned to the title cell.
             cellStyle = (HSSFCellStyle)workbook.CreateCellStyle();
-            cellStyle.Alignment = HorizontalAlignment.CENTER;
-            cellStyle.VerticalAlignment = VerticalAlignment.CENTER;
-            cellStyle.BorderBottom = BorderStyle.THIN;
-            cellStyle.BorderLeft = BorderStyle.THIN;
-            cellStyle.BorderRight = BorderStyle.THIN;
-            cellStyle.BorderTop = BorderStyle.THIN;
+            cellStyle.Alignment = HorizontalAlignment.Center;
+            cellStyle.VerticalAlignment = VerticalAlignment.Center;
+            cellStyle.BorderBottom = BorderStyle.Thin;
+            cellStyle.BorderLeft = BorderStyle.Thin;
+            cellStyle.BorderRight = BorderStyle.Thin;
+            cellStyle.BorderTop = BorderStyle.Thin;
             //字体样式
             fonttitle = workbook.CreateFont();
             fonttitle.FontHeightInPoints = 9;
@@ -200,13 +200,13 @@ namespace LawBLL
 
             //表格内容样式
             cellStyle = (HSSFCellStyle)workbook.CreateCellStyle();
-            cellStyle.Alignment = HorizontalAlignment.CENTER;
-            cellStyle.VerticalAlignment = VerticalAlignment.CENTER;
+            cellStyle.Alignment = HorizontalAlignment.Center;
+            cellStyle.VerticalAlignment = VerticalAlignment.Center;
             //边框
-            cellStyle.BorderBottom = BorderStyle.THIN;
-            cellStyle.BorderLeft = BorderStyle.THIN;
-            cellStyle.BorderRight = BorderStyle.THIN;
-            cellStyle.BorderTop = BorderStyle.THIN;
+            cellStyle.BorderBottom = BorderStyle.Thin;
+            cellStyle.BorderLeft = BorderStyle.Thin;
+            cellStyle.BorderRight = BorderStyle.Thin;
+            cellStyle.BorderTop = BorderStyle.Thin;
             //字体样式
             fonttitle = workbook.CreateFont();
             fonttitle.FontHeightInPoints =9;

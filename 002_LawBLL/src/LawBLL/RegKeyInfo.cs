@@ -9,7 +9,6 @@
 using System;
 using System.Linq;
 using Microsoft.Win32;
-using DataOperate;
 using System.Windows.Forms;
 
 using Elrilia;

@@ -132,7 +132,7 @@ namespace com.minonix.gui.lawcase
             // Docketed comes only from doinfo. Finished is then decided by closedway alone: "未结案"
             // or no selection clears it, and any other choice sets it, even when doinfo is not
             // "归档".
-            CaseState msg = CaseState.Nomal;
+            CaseState msg = CaseState.正常;
             string doInfo;
             if (doinfo.SelectedItem != null)
             {

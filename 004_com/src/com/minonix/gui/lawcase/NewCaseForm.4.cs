@@ -5,7 +5,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using LawBLL;
 using LawEntity;
-using com.minonix.function;
 using minonix;
 
 namespace com.minonix.gui.lawcase

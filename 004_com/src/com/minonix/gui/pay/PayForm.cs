@@ -11,7 +11,7 @@ namespace com.minonix.gui.pay
 {
     public class PayForm : Office2007Form
     {
-        private ActivateAndDownBLL aadbll = new ActivateAndDownBLL();
+        private ActivateAndDownBLL2 aadbll = new ActivateAndDownBLL2();
         private IContainer components = null;
         private LabelX labelX1;
         private LabelX labelX2;
