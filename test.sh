@@ -3,6 +3,7 @@
 set -e
 cd "$(dirname "$0")"
 dotnet build Law.slnx -nologo -v q -clp:ErrorsOnly
+bash stubs/SqlServer/start.sh fresh
 source stubs/services.sh
 out=tests/LawTests/bin/Debug
 runner="$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')/xunit.runner.console/2.9.3/tools/net48"

@@ -16,7 +16,6 @@ namespace com.minonix.gui.lawcase
     {
         #region 属性
         public ComboBoxEx aidlawers { get { return aidlawer; } set { aidlawer = value; } }
-        private System.ComponentModel.IContainer components = null;
         public int CID = 0;
 
         private EnrolledBLL enrolledBll = new EnrolledBLL();

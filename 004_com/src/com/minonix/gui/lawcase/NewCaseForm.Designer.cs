@@ -2,25 +2,6 @@ namespace com.minonix.gui.lawcase
 {
     partial class NewCaseForm
     {
-        /// <summary>
-        /// 必需的设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-     
-        /// <summary>
-        /// 清理所有正在使用的资源。
-        /// </summary>
-        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows 窗体设计器生成的代码
 
         /// <summary>
@@ -142,6 +123,7 @@ namespace com.minonix.gui.lawcase
             this.labelX83 = new DevComponents.DotNetBar.LabelX();
             this.chargeratio = new DevComponents.Editors.IntegerInput();
             this.aidlawer = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.butAddLawer = new DevComponents.DotNetBar.ButtonX();
             this.labelX4 = new DevComponents.DotNetBar.LabelX();
             this.leadcounsel = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.labelX13 = new DevComponents.DotNetBar.LabelX();
@@ -194,6 +176,7 @@ namespace com.minonix.gui.lawcase
             this.labelX6 = new DevComponents.DotNetBar.LabelX();
             this.panelEx2 = new DevComponents.DotNetBar.PanelEx();
             this.businessaddbut = new DevComponents.DotNetBar.ButtonX();
+            this.buttonX2 = new DevComponents.DotNetBar.ButtonX();
             this.labelX62 = new DevComponents.DotNetBar.LabelX();
             this.bustype = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.ssCasetype = new DevComponents.DotNetBar.Controls.ComboBoxEx();
@@ -1953,6 +1936,7 @@ namespace com.minonix.gui.lawcase
             this.panelEx3.Controls.Add(this.labelX83);
             this.panelEx3.Controls.Add(this.chargeratio);
             this.panelEx3.Controls.Add(this.aidlawer);
+            this.panelEx3.Controls.Add(this.butAddLawer);
             this.panelEx3.Controls.Add(this.labelX4);
             this.panelEx3.Controls.Add(this.leadcounsel);
             this.panelEx3.Controls.Add(this.labelX13);
@@ -2030,6 +2014,7 @@ namespace com.minonix.gui.lawcase
             this.chargeratio.Size = new System.Drawing.Size(45, 21);
             this.chargeratio.TabIndex = 153;
             this.chargeratio.WatermarkText = "0";
+            this.chargeratio.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.chargeratio_KeyPress);
             // 
             // aidlawer
             // 
@@ -2039,10 +2024,16 @@ namespace com.minonix.gui.lawcase
             this.aidlawer.ItemHeight = 15;
             this.aidlawer.Location = new System.Drawing.Point(352, 67);
             this.aidlawer.Name = "aidlawer";
-            this.aidlawer.Size = new System.Drawing.Size(190, 21);
+            this.aidlawer.Size = new System.Drawing.Size(130, 21);
             this.aidlawer.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.aidlawer.TabIndex = 152;
             this.aidlawer.Enter += new System.EventHandler(this.aidlawer_Enter);
+            this.butAddLawer.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.butAddLawer.Location = new System.Drawing.Point(487, 66);
+            this.butAddLawer.Name = "butAddLawer";
+            this.butAddLawer.Size = new System.Drawing.Size(55, 23);
+            this.butAddLawer.Text = "选择";
+            this.butAddLawer.Click += new System.EventHandler(this.butAddLawer_Click);
             // 
             // labelX4
             // 
@@ -2598,6 +2589,7 @@ namespace com.minonix.gui.lawcase
             this.panelEx2.CanvasColor = System.Drawing.SystemColors.Control;
             this.panelEx2.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.panelEx2.Controls.Add(this.businessaddbut);
+            this.panelEx2.Controls.Add(this.buttonX2);
             this.panelEx2.Controls.Add(this.labelX62);
             this.panelEx2.Controls.Add(this.bustype);
             this.panelEx2.Controls.Add(this.ssCasetype);
@@ -2624,6 +2616,13 @@ namespace com.minonix.gui.lawcase
             this.businessaddbut.TabIndex = 21;
             this.businessaddbut.Text = "修改分类";
             this.businessaddbut.Click += new System.EventHandler(this.businessaddbut_Click);
+            this.buttonX2.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.buttonX2.Location = new System.Drawing.Point(258, 12);
+            this.buttonX2.Name = "buttonX2";
+            this.buttonX2.Size = new System.Drawing.Size(26, 21);
+            this.buttonX2.Text = "+";
+            this.buttonX2.Tooltip = "新增业务类型";
+            this.buttonX2.Click += new System.EventHandler(this.buttonX2_Click);
             // 
             // labelX62
             // 
@@ -3706,5 +3705,8 @@ namespace com.minonix.gui.lawcase
         }
 
         #endregion
+
+        private DevComponents.DotNetBar.ButtonX butAddLawer;
+        private DevComponents.DotNetBar.ButtonX buttonX2;
     }
 }
