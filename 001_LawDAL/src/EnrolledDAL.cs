@@ -53,7 +53,7 @@ namespace LawDAL
             // whatever is passed. The two date bounds on receivecasedate are inclusive, and
             // closeDate_can is an upper bound only, so a row with no closetime never passes. In
             // this method casetype is matched against typename and bustype_can against
-            // typenamechild; the getCase* methods below use belongs and typename instead.
+            // typenamechild, as in the getCase* methods below.
             // closeWay_can is tested against the attachment column and caseNum_can against
             // casename.
             lawDBDataContext my = Linq.GetLinq();
@@ -607,8 +607,8 @@ namespace LawDAL
         {
             // The query body is the same as in getCaseDown, getCaseUnreview and getCaseAll. The
             // view each one serves comes only from the arguments its caller passes, such as
-            // casestate. Compared with selectCase, casetype here is matched against
-            // casetype_tbl.belongs and bustype_can against typename. Empty strings leave a
+            // casestate. As in selectCase, casetype here is matched against
+            // casetype_tbl.typename and bustype_can against typenamechild. Empty strings leave a
             // criterion open, but NULL columns and missing closetime values still exclude a row.
             lawDBDataContext my = Linq.GetLinq();
 
@@ -619,10 +619,10 @@ namespace LawDAL
                                      where all.casecause.Contains(casecause)
                                      where all.card_tbl.name.Contains(casecustom)
                                      where all.court.Contains(court)
-                                     where all.casetype_tbl.belongs.Contains(casetype)
+                                     where all.casetype_tbl.typename.Contains(casetype)
                                      where all.caselevel.Contains(phase)
                                      where all.casefrom.Contains(casefrom)
-                                     where all.casetype_tbl.typename.Contains(bustype_can)
+                                     where all.casetype_tbl.typenamechild.Contains(bustype_can)
                                      where all.chargetype.Contains(chargeMothed_can)
                                      where all.islegalaid.Value.ToString().Contains(legalAid_can)//为空查询不到
                                      where all.isforeign.Value.ToString().Contains(foregin_can)//为空查询不到
@@ -666,8 +666,8 @@ namespace LawDAL
             string caseNum_can, string foreginContry_can, string plaintiff_can, string defendant_can, string thirdMan_can,
             string justice_can, string fullCourt_can, DateTime closeDate_can, string status_can, string dossiernum)
         {
-            // Same filter chain as getCaseDoing, with belongs and typename used for casetype and
-            // bustype_can. All conditions are ANDed into a single SQL query that only executes at
+            // Same filter chain as getCaseDoing, with typename and typenamechild used for casetype
+            // and bustype_can. All conditions are ANDed into a single SQL query that only executes at
             // the ToList below.
             lawDBDataContext my = Linq.GetLinq();
             IQueryable<case_tbl> q = from all in my.case_tbl
@@ -677,10 +677,10 @@ namespace LawDAL
                                      where all.casecause.Contains(casecause)
                                      where all.card_tbl.name.Contains(casecustom)
                                      where all.court.Contains(court)
-                                     where all.casetype_tbl.belongs.Contains(casetype)
+                                     where all.casetype_tbl.typename.Contains(casetype)
                                      where all.caselevel.Contains(phase)
                                      where all.casefrom.Contains(casefrom)
-                                     where all.casetype_tbl.typename.Contains(bustype_can)
+                                     where all.casetype_tbl.typenamechild.Contains(bustype_can)
                                      where all.chargetype.Contains(chargeMothed_can)
                                      where all.islegalaid.Value.ToString().Contains(legalAid_can)//为空查询不到
                                      where all.isforeign.Value.ToString().Contains(foregin_can)//为空查询不到
@@ -734,10 +734,10 @@ namespace LawDAL
                                      where all.casecause.Contains(casecause)
                                      where all.card_tbl.name.Contains(casecustom)
                                      where all.court.Contains(court)
-                                     where all.casetype_tbl.belongs.Contains(casetype)
+                                     where all.casetype_tbl.typename.Contains(casetype)
                                      where all.caselevel.Contains(phase)
                                      where all.casefrom.Contains(casefrom)
-                                     where all.casetype_tbl.typename.Contains(bustype_can)
+                                     where all.casetype_tbl.typenamechild.Contains(bustype_can)
                                      where all.chargetype.Contains(chargeMothed_can)
                                      where all.islegalaid.Value.ToString().Contains(legalAid_can)//为空查询不到
                                      where all.isforeign.Value.ToString().Contains(foregin_can)//为空查询不到
@@ -790,10 +790,10 @@ namespace LawDAL
                                      where all.casecause.Contains(casecause)
                                      where all.card_tbl.name.Contains(casecustom)
                                      where all.court.Contains(court)
-                                     where all.casetype_tbl.belongs.Contains(casetype)
+                                     where all.casetype_tbl.typename.Contains(casetype)
                                      where all.caselevel.Contains(phase)
                                      where all.casefrom.Contains(casefrom)
-                                     where all.casetype_tbl.typename.Contains(bustype_can)
+                                     where all.casetype_tbl.typenamechild.Contains(bustype_can)
                                      where all.chargetype.Contains(chargeMothed_can)
                                      where all.islegalaid.Value.ToString().Contains(legalAid_can)//为空查询不到
                                      where all.isforeign.Value.ToString().Contains(foregin_can)//为空查询不到

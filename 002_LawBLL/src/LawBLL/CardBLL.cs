@@ -28,7 +28,7 @@ namespace LawBLL
             carinf.province = card.province;
             carinf.city = card.city;
             carinf.household = card.household;
-            carinf.county = card.country;
+            carinf.county = card.county;
             carinf.town = card.town;
             carinf.address = card.address;
             carinf.postcode = card.postcode;

@@ -53,6 +53,11 @@ namespace LawBLL
             return casedll.getMemo(memoid);
         }
 
+        public DateTime EditMemo(int memoid, string mtitle, string mcontent, DateTime mdata)
+        {
+            return casedll.EditMemo(memoid, mtitle, mcontent, mdata);
+        }
+
         public int SaveMemo(int caseid, string mtitle, string mcontent, DateTime mdata)
         {
             return casedll.SaveMemo(caseid, mtitle, mcontent, mdata);

@@ -38,13 +38,13 @@ namespace LawBLL
                 XElement xu = new XElement("user", new XAttribute("ID", user.userid));
                 XElement xs = new XElement("username", us);
                 xu.Add(xs);
-                xs = new XElement("passwrod", p);
+                xs = new XElement("password", p);
                 xu.Add(xs);
-                var u = xe.Descendants("username").Where(use => use.Value == us);
+                var u = xe.Descendants("username").Where(use => use.Value == us).FirstOrDefault();
                 if (u == null)
                     xe.Add(xu);
                 else
-                    xe.ReplaceNodes(xu);
+                    u.Parent.ReplaceWith(xu);
                 xd.Save("user.xml");
                 userid = user.userid;
                 return "ok";

@@ -275,8 +275,8 @@ namespace minonix
                         // Both raw strings are logged, since a parse failure of either one ends up
                         // here.
                         Console.WriteLine(string.Format("oldVer:{0}  newVer:{1}", oldVer, o));
-                        Thread.CurrentThread.Abort();
                         updateComplete = true;
+                        Thread.CurrentThread.Abort();
 
                         return;
                     }

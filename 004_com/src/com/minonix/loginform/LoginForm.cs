@@ -85,7 +85,7 @@ namespace com.minonix.loginform
                     }
                     else
                     {
-                        loginbutton.Visible = true;
+                        loginbutton.Enabled = true;
                     }
                 }
                 db.Dispose();

@@ -282,6 +282,7 @@ namespace com.minonix.gui.lawcase
                 // must stay identical in both places.
                 if (submit.Text == "确认修改")
                 {
+                    casebll.EditMemo(memoid, mtitle.Text, mcontent.Text, mdata.Value);
                     // The list's selected node is taken to be the memo being edited; if nothing is
                     // selected this throws.
                     caseMemoListPanel.getadvTree().SelectedNode.Text = mtitle.Text;

@@ -270,10 +270,10 @@ namespace com.minonix.gui.lawcase
             customForm.customaddress.Text = cases.card_tbl.address.Trim();
             customForm.customcode.Text = cases.card_tbl.postcode.Trim();
 
-            // Both type boxes get the stored typename, and casetypename is then taken from
-            // bustype.
+            // The type box gets the stored typename and the business-type box its typenamechild;
+            // casetypename is then taken from bustype.
             ssCasetype.Text = cases.casetype_tbl.typename;
-            bustype.Text = cases.casetype_tbl.typename.Trim();
+            bustype.Text = cases.casetype_tbl.typenamechild.Trim();
             casetypename = bustype.Text;
             customname.Text = cases.card_tbl.name;
             customtype.Text = cases.customtype.Trim();
@@ -448,7 +448,7 @@ namespace com.minonix.gui.lawcase
             customForm.customcode.Text = cases.card_tbl.postcode.Trim();
             
             fsstype.Text = cases.casetype_tbl.typename;
-            fssbustype.Text = cases.casetype_tbl.typename.Trim();
+            fssbustype.Text = cases.casetype_tbl.typenamechild.Trim();
             casetypename = fssbustype.Text;
             fsscustomname.Text = cases.card_tbl.name;
             fsscloseway.Text = cases.attachment.Trim();
