@@ -17,6 +17,18 @@ namespace Elrilia
     /// </summary>
     public class Function
     {
+        /// <summary>
+        /// 用关联程序打开文档。Mono 的 Process.Start(文档) 不会转给桌面的打开程序，这里直接调用 xdg-open
+        /// </summary>
+        public static Process OpenFile(string path)
+        {
+            if (Type.GetType("Mono.Runtime") == null)
+                return Process.Start(path);
+            if (!File.Exists(path))
+                throw new FileNotFoundException(path);
+            return Process.Start(new ProcessStartInfo("xdg-open", "\"" + path.Replace('\\', '/') + "\"") { UseShellExecute = false });
+        }
+
 
         #region  JSON序列化和反序列化
         /// <summary>

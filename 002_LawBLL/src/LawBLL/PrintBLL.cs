@@ -237,7 +237,7 @@ namespace LawBLL
                 // Process.Start hands the .xls file to whatever program the shell associates with
                 // that extension. Any exception here is taken to mean that no spreadsheet program
                 // is installed.
-                System.Diagnostics.Process.Start("exportexample.xls");
+                Elrilia.Function.OpenFile("exportexample.xls");
             }
             catch
             {

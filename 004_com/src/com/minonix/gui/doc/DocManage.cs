@@ -80,7 +80,7 @@ namespace com.minonix.gui.doc
                 {
                     // The path is opened with its associated program. If that fails, the record is
                     // taken to point at a missing file and is deleted from the list.
-                    System.Diagnostics.Process.Start(advTree1.SelectedNode.TagString);
+                    Elrilia.Function.OpenFile(advTree1.SelectedNode.TagString);
                 }
                 catch
                 {
@@ -250,7 +250,7 @@ namespace com.minonix.gui.doc
             {
                 try
                 {
-                    System.Diagnostics.Process.Start(advTree1.SelectedNode.TagString);
+                    Elrilia.Function.OpenFile(advTree1.SelectedNode.TagString);
                 }
                 catch
                 {

@@ -105,7 +105,7 @@ namespace com.minonix.gui.finance
                 {
                     // Any exception from Process.Start counts as a missing file. The record is
                     // then removed from the store, but the file on disk is left alone.
-                    Process.Start(advTree1.SelectedNode.TagString);
+                    Elrilia.Function.OpenFile(advTree1.SelectedNode.TagString);
                 }
                 catch
                 {
@@ -281,7 +281,7 @@ namespace com.minonix.gui.finance
             {
                 try
                 {
-                    Process.Start(advTree1.SelectedNode.TagString);
+                    Elrilia.Function.OpenFile(advTree1.SelectedNode.TagString);
 
                 }
                 catch

@@ -494,7 +494,7 @@ namespace com.minonix.gui.lawcase
             // Skips the root and the case folder node, so only file nodes are opened.
             if(treeView1.SelectedNode.Name!=caseid.ToString() && treeView1.SelectedNode.Name!="Root")
             {
-            System.Diagnostics.Process.Start(path + caseid.ToString() + "\\" + treeView1.SelectedNode.Name);
+            Elrilia.Function.OpenFile(path + caseid.ToString() + "\\" + treeView1.SelectedNode.Name);
             }
         }
 
@@ -526,7 +526,7 @@ namespace com.minonix.gui.lawcase
             // the one clicked.
             if (tv.SelectedNode.Name != caseid.ToString() && tv.SelectedNode.Name != "Root")
             {
-                System.Diagnostics.Process.Start(path + caseid.ToString() + "\\" + tv.SelectedNode.Name);
+                Elrilia.Function.OpenFile(path + caseid.ToString() + "\\" + tv.SelectedNode.Name);
             }
         }
 
