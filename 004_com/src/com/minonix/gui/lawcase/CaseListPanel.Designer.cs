@@ -148,6 +148,12 @@ namespace com.minonix.gui.lawcase
             this.buttonEdit = new DevComponents.DotNetBar.ButtonItem();
             this.buttonDelete = new DevComponents.DotNetBar.ButtonItem();
             this.buttonPrint = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonNew = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonView = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonFiles = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonProof = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonMemo = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonCourse = new DevComponents.DotNetBar.ButtonItem();
             this.dockContainerItem1 = new DevComponents.DotNetBar.DockContainerItem();
             this.dockSite8 = new DevComponents.DotNetBar.DockSite();
             this.dockSite5 = new DevComponents.DotNetBar.DockSite();
@@ -490,7 +496,13 @@ namespace com.minonix.gui.lawcase
             this.selbut,
             this.buttonEdit,
             this.buttonDelete,
-            this.buttonPrint});
+            this.buttonPrint,
+            this.buttonNew,
+            this.buttonView,
+            this.buttonFiles,
+            this.buttonProof,
+            this.buttonMemo,
+            this.buttonCourse});
             this.itemPanel1.LayoutOrientation = DevComponents.DotNetBar.eOrientation.Vertical;
             this.itemPanel1.Location = new System.Drawing.Point(0, 0);
             this.itemPanel1.Name = "itemPanel1";
@@ -1256,6 +1268,24 @@ namespace com.minonix.gui.lawcase
             this.buttonPrint.Name = "buttonPrint";
             this.buttonPrint.Text = "打印";
             this.buttonPrint.Click += new System.EventHandler(this.buttonPrint_Click);
+            this.buttonNew.Name = "buttonNew";
+            this.buttonNew.Text = "新增案件";
+            this.buttonNew.Click += new System.EventHandler(this.enrolledbutton_Click);
+            this.buttonView.Name = "buttonView";
+            this.buttonView.Text = "查看";
+            this.buttonView.Click += new System.EventHandler(this.casedetails_Click);
+            this.buttonFiles.Name = "buttonFiles";
+            this.buttonFiles.Text = "案件档案";
+            this.buttonFiles.Click += new System.EventHandler(this.newfilebutton_Click);
+            this.buttonProof.Name = "buttonProof";
+            this.buttonProof.Text = "举证日期";
+            this.buttonProof.Click += new System.EventHandler(this.proofdatebutton_Click);
+            this.buttonMemo.Name = "buttonMemo";
+            this.buttonMemo.Text = "案件备忘";
+            this.buttonMemo.Click += new System.EventHandler(this.memobutton_Click);
+            this.buttonCourse.Name = "buttonCourse";
+            this.buttonCourse.Text = "案件进程";
+            this.buttonCourse.Click += new System.EventHandler(this.coursebutton_Click);
             // 
             // dockContainerItem1
             // 
@@ -1770,6 +1800,12 @@ namespace com.minonix.gui.lawcase
         private DevComponents.DotNetBar.ButtonItem buttonEdit;
         private DevComponents.DotNetBar.ButtonItem buttonDelete;
         private DevComponents.DotNetBar.ButtonItem buttonPrint;
+        private DevComponents.DotNetBar.ButtonItem buttonNew;
+        private DevComponents.DotNetBar.ButtonItem buttonView;
+        private DevComponents.DotNetBar.ButtonItem buttonFiles;
+        private DevComponents.DotNetBar.ButtonItem buttonProof;
+        private DevComponents.DotNetBar.ButtonItem buttonMemo;
+        private DevComponents.DotNetBar.ButtonItem buttonCourse;
         private DevComponents.DotNetBar.Controls.ComboBoxEx casefrom;
         private DevComponents.Editors.ComboItem comboItem32;
         private DevComponents.Editors.ComboItem comboItem33;

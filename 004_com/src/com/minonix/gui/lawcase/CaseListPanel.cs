@@ -140,7 +140,7 @@ namespace com.minonix.gui.lawcase
             phase.Items.Add("抗诉");
             phase.Items.Add("侦查阶段");
             phase.Items.Add("审查起诉");
-            phase.Items.Add("检查机关抗诉");
+            phase.Items.Add("检察机关抗诉");
 
             //案件类型下拉列表开始
             
@@ -546,9 +546,8 @@ namespace com.minonix.gui.lawcase
 
             if (newCardForm == null || newCardForm.IsDisposed)
             {
-                // Index 4 is the client button added as cell[3], because Cells[0] of an AdvTree
-                // node is the node's own cell, which holds the row number.
-                ButtonItem cardButton = advTree1.SelectedNode.Cells[4].HostedItem as ButtonItem;
+                // The clicked client button carries the card id in its Name.
+                ButtonItem cardButton = (ButtonItem)sender;
                 newCardForm = new NewCardForm(nameCardListPanel, int.Parse(cardButton.Name));
             }
             newCardForm.Show();
@@ -572,6 +571,55 @@ namespace com.minonix.gui.lawcase
                 }
                 newfileform.Show();
                 newfileform.Focus();
+            }
+        }
+
+        private EditProofdate editProofdate = null;//举证日期窗口
+        private CaseCourseForm caseCourseForm = null;//案件进程窗口
+        private CaseMemoListPanel caseMemoListPanel;//案件备忘列表
+        private TabItem caseMemoListTab;
+
+        private void proofdatebutton_Click(object sender, EventArgs e)
+        {
+            if (advTree1.SelectedNodes.Count != 0)
+            {
+                if (editProofdate == null || editProofdate.IsDisposed)
+                {
+                    editProofdate = new EditProofdate(int.Parse(advTree1.SelectedNode.Name));
+                }
+                editProofdate.Show();
+                editProofdate.Focus();
+            }
+        }
+
+        private void coursebutton_Click(object sender, EventArgs e)
+        {
+            if (advTree1.SelectedNodes.Count != 0)
+            {
+                if (caseCourseForm == null || caseCourseForm.IsDisposed)
+                {
+                    caseCourseForm = new CaseCourseForm(int.Parse(advTree1.SelectedNode.Name));
+                }
+                caseCourseForm.Show();
+                caseCourseForm.Focus();
+            }
+        }
+
+        /// <summary>
+        /// Shows the selected case's memos in a tab of the main window, made once like the card
+        /// list tab.
+        /// </summary>
+        private void memobutton_Click(object sender, EventArgs e)
+        {
+            if (advTree1.SelectedNodes.Count != 0)
+            {
+                if (!mainForm.tabControl.Tabs.Contains(caseMemoListTab))
+                {
+                    caseMemoListPanel = new CaseMemoListPanel();
+                    caseMemoListTab = mainForm.addTab("案件备忘", caseMemoListPanel);
+                }
+                caseMemoListPanel.memoLoad(int.Parse(advTree1.SelectedNode.Name));
+                mainForm.tabControl.SelectedTab = caseMemoListTab;
             }
         }
 
