@@ -228,6 +228,8 @@ namespace DevComponents.DotNetBar
                 c.SetBounds(x, y, cw, c.Height);
                 x += cw + 2; rowH = Math.Max(rowH, c.Height);
             }
+            Size need = new Size(0, Vertical && AutoScroll ? y - AutoScrollPosition.Y : 0);
+            if (AutoScrollMinSize != need) AutoScrollMinSize = need;
         }
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -275,7 +277,16 @@ namespace DevComponents.DotNetBar
         public DocumentDockContainer(DocumentBaseContainer[] items, eOrientation o) { }
     }
 
-    public class DockSite : Panel { public DocumentDockContainer DocumentDockContainer { get; set; } }
+    public class DockSite : Panel
+    {
+        public DocumentDockContainer DocumentDockContainer { get; set; }
+        /// <summary>Docked bars fill the site.</summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            foreach (Control c in Controls) c.SetBounds(c.Left, c.Top, ClientSize.Width - c.Left, ClientSize.Height - c.Top);
+        }
+    }
 
     public class DotNetBarManager : Component
     {
