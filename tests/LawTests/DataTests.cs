@@ -130,6 +130,21 @@ namespace LawTests
         }
 
         [Fact]
+        public void CaseDocumentIsMadeFromTheTemplateWithTheCaseFilledIn()
+        {
+            string name = "档" + Tag;
+            int id = Data.Register(name, "民事案件,合同纠纷");
+            var bll = new NewFileBll();
+            string file = bll.createFile(1, 1, id);
+            string text = File.ReadAllText(Path.Combine(Application.StartupPath, "CaseFiles", id.ToString(), file));
+            Assert.Contains("委托人：客户" + name, text);
+            Assert.Contains("承办律师：Administrator", text);
+            Assert.DoesNotContain("【", text);
+            Exception twice = Assert.Throws<Exception>(() => bll.createFile(1, 1, id));
+            Assert.Equal(2, twice.Message.Split('|').Length);
+        }
+
+        [Fact]
         public void StatusViewsFilterByStateTypeAndBusinessType()
         {
             string name = "态" + Tag;
