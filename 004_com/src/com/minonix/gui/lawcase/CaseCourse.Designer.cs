@@ -80,7 +80,6 @@ namespace com.minonix.gui.lawcase
             this.submit.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.submit.TabIndex = 26;
             this.submit.Text = "保存记录";
-            this.submit.Visible = false;
             this.submit.Click += new System.EventHandler(this.submit_Click);
             // 
             // casename

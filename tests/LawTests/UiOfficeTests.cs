@@ -1,0 +1,97 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using com.minonix.gui;
+using com.minonix.gui.aidlawer;
+using com.minonix.gui.memo;
+using DevComponents.AdvTree;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Schedule;
+using DevComponents.Schedule.Model;
+using Xunit;
+
+namespace LawTests
+{
+    public class UiOfficeTests : UiTest
+    {
+        [Fact]
+        public void LawyerIsAddedEditedAndDeletedFromTheLawyerList()
+        {
+            MainForm m = Ui.Main();
+            var list = Ui.Tab<EmployeeList>(m);
+            string name = "律师" + Ui.Tag, name2 = name + "乙";
+            Ui.Run(() => m.tabControl.SelectedTab = m.tabControl.Tabs[5]);
+            Ui.Pump();
+            Ui.Run(() =>
+            {
+                AdvTree tree = Ui.F<AdvTree>(list, "empTree");
+                Ui.Click(list, "add");
+                var f = Ui.Open<AidLawerForm>();
+                Ui.Click(f, "savebutton");
+                Assert.Equal("添加失败|姓名不能为空", Ui.Said.Last());
+                Ui.F<Control>(f, "truename").Text = name;
+                Ui.F<Control>(f, "mobilephone").Text = "13900000000";
+                Ui.Click(f, "savebutton");
+                Assert.True(f.IsDisposed);
+                Node n = tree.Nodes.Single(x => x.Text == name);
+                Assert.Equal("13900000000", n.Cells[2].Text.Trim());
+                tree.SelectedNode = n;
+                Ui.Click(list, "edit");
+                f = Ui.Open<AidLawerForm>();
+                Assert.Equal(name, Ui.F<Control>(f, "truename").Text);
+                Ui.F<Control>(f, "truename").Text = name2;
+                Ui.Click(f, "savebutton");
+                Assert.Equal("保存成功", Ui.Said.Last().Split('|')[0]);
+                n = tree.Nodes.Single(x => x.Name == n.Name);
+                Assert.Equal(name2, n.Text);
+                tree.SelectedNode = n;
+                Ui.Answer = eTaskDialogResult.No;
+                Ui.Click(list, "delete");
+                Assert.Contains(tree.Nodes, x => x.Name == n.Name);
+                Ui.Answer = eTaskDialogResult.Yes;
+                Ui.Click(list, "delete");
+                Assert.DoesNotContain(tree.Nodes, x => x.Name == n.Name);
+                Assert.Null(new LawBLL.AidLawerBll().getEmployee().FirstOrDefault(x => x.eid.ToString() == n.Name));
+            });
+        }
+    
+        [Fact]
+        public void ScheduleEntryIsAddedEditedAndDeletedInTheCalendar()
+        {
+            MainForm m = Ui.Main();
+            var p = Ui.Tab<ScheduleListPanel>(m);
+            Ui.Run(() => m.tabControl.SelectedTab = m.tabControl.Tabs[2]);
+            Ui.Pump();
+            string title = "日程" + Ui.Tag;
+            DateTime day = new DateTime(2031, 1, 1).AddDays((int)(long.Parse(Ui.Tag) % 3000));
+            Ui.Run(() =>
+            {
+                var cv = p.getCalenderView();
+                Func<string, Appointment> shown = t => cv.CalendarModel.Appointments.SingleOrDefault(a => a.Subject == t);
+                Ui.Click(p, "AddAppointments");
+                var f = Ui.Open<NewScheduleForm>();
+                Ui.Click(f, "submit");
+                Assert.Equal("输入有误", Ui.Said.Last().Split('|')[0]);
+                Ui.F<Control>(f, "ptitle").Text = title;
+                Ui.F<DateTimePicker>(f, "startdate").Value = Ui.F<DateTimePicker>(f, "enddate").Value = day;
+                Ui.Click(f, "submit");
+                Assert.True(f.IsDisposed);
+                int id = shown(title).Id;
+                Assert.Equal(day.AddHours(9), new LawBLL.ScheduleBll().getSchedules(1).Single(s => s.planid == id).pdate);
+                Ui.Call(Ui.F<DateNavigator>(p, "dateNavigator1"), "OnDateSelected", new DateRangeEventArgs(day, day));
+                Ui.Call(cv, "OnMouseDoubleClick", Ui.Mouse(cv, shown(title), MouseButtons.Left));
+                f = Ui.Open<NewScheduleForm>();
+                Assert.Equal(title, Ui.F<Control>(f, "ptitle").Text);
+                Ui.F<Control>(f, "ptitle").Text = title + "改";
+                Ui.Click(f, "submit");
+                Assert.Null(shown(title));
+                Assert.Equal(title + "改", new LawBLL.ScheduleBll().getSchedule(id).ptitle);
+                Ui.Call(cv, "OnMouseUp", Ui.Mouse(cv, shown(title + "改"), MouseButtons.Right));
+                Ui.F<ButtonItem>(p, "Delete").RaiseClick();
+                Assert.Equal("删除成功", Ui.Said.Last().Split('|')[0]);
+                Assert.Null(shown(title + "改"));
+                Assert.DoesNotContain(new LawBLL.ScheduleBll().getSchedules(1), s => s.planid == id);
+            });
+        }
+    }
+}
