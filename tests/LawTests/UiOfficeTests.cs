@@ -1,8 +1,10 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using com.minonix.gui;
 using com.minonix.gui.aidlawer;
+using com.minonix.gui.doc;
 using com.minonix.gui.memo;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
@@ -14,6 +16,29 @@ namespace LawTests
 {
     public class UiOfficeTests : UiTest
     {
+        [Fact]
+        public void DocumentOpensFromTheDocumentListAndIsKept()
+        {
+            string path = Path.GetFullPath("open" + Ui.Tag + ".txt"), log = Path.GetFullPath("opened.log");
+            File.WriteAllText(path, "d");
+            var u = new LawEntity.unitfile_tbl { title = "open.txt", posttime = DateTime.Today, fgroupid = 1, fcontent = path, userid = 1 };
+            Assert.Equal("", new LawBLL.DocBLL().addUF(u));
+            Environment.SetEnvironmentVariable("OPENER_LOG", log);
+            MainForm m = Ui.Main();
+            var doc = Ui.Tab<DocManage>(m);
+            Ui.Run(() => m.tabControl.SelectedTab = m.tabControl.Tabs[3]);
+            Ui.Pump();
+            Ui.Run(() =>
+            {
+                AdvTree tree = Ui.F<AdvTree>(doc, "advTree1");
+                tree.SelectedNode = tree.Nodes.SelectMany(g => g.Nodes.Cast<Node>()).Single(x => x.Name == u.fileid.ToString());
+                Ui.Call(doc, "docNode_NodeDoubleClick", tree.SelectedNode, EventArgs.Empty);
+            });
+            Ui.Until(() => File.Exists(log) && File.ReadAllText(log).Contains(path));
+            Assert.Empty(Ui.Said);
+            Assert.True(File.Exists(path) && LawEntity.Linq.GetLinq().unitfile_tbl.Any(x => x.fileid == u.fileid));
+        }
+
         [Fact]
         public void LawyerIsAddedEditedAndDeletedFromTheLawyerList()
         {
