@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using com.minonix.gui;
@@ -151,6 +152,43 @@ namespace LawTests
                 var f = Ui.Open<NewCaseForm>();
                 Assert.Equal("保存", Ui.F<Control>(f, "addcase").Text);
                 Assert.Equal("合同纠纷", Ui.F<Control>(f, "bustype").Text);
+            });
+        }
+
+        [Fact]
+        public void CaseFilesProofDateAndBusinessTypeOpenFromTheCaseScreens()
+        {
+            MainForm m = Ui.Main();
+            var list = Ui.Tab<CaseListPanel>(m);
+            Ui.Pump();
+            Ui.Run(() =>
+            {
+                Node row = Row(list, NewCase(list, "客户" + Ui.Tag));
+                int id = int.Parse(row.Name);
+                Ui.F<AdvTree>(list, "advTree1").SelectedNode = row;
+                Ui.Click(list, "buttonFiles");
+                var files = Ui.Open<NewFilesForm>();
+                Ui.F<DevComponents.DotNetBar.ItemPanel>(files, "itemPanel1").Items.Cast<DevComponents.DotNetBar.ButtonItem>().Single(i => i.Name == "1").RaiseClick();
+                Ui.Answer = DevComponents.DotNetBar.eTaskDialogResult.Ok;
+                Ui.Click(files, "bookbuilding");
+                Assert.Single(Directory.GetFiles(Path.Combine(Application.StartupPath, "CaseFiles", row.Name), "*委托代理合同.doc"));
+
+                Ui.Click(list, "buttonProof");
+                var proof = Ui.Open<EditProofdate>();
+                Ui.F<DateTimePicker>(proof, "proofdate").Value = DateTime.Today.AddDays(3);
+                Ui.Click(proof, "submit");
+                Assert.Equal("修改成功", Ui.Said.Last().Split('|')[0]);
+                Assert.Equal(DateTime.Today.AddDays(3), new LawBLL.CaseBll().getCase(id).proofdate);
+
+                Ui.Click(list, "buttonNew");
+                var f = Ui.Open<NewCaseForm>();
+                Ui.Click(f, "buttonX2");
+                var add = Ui.Open<AddBusinessTypeForm>();
+                Ui.F<ComboBox>(add, "belongs").SelectedIndex = 0;
+                Ui.F<Control>(add, "typename").Text = "业务" + Ui.Tag;
+                Ui.Click(add, "submit");
+                Assert.Equal("添加成功", Ui.Said.Last().Split('|')[0]);
+                Assert.Contains(LawEntity.Linq.GetLinq().casetype_tbl, t => t.typename == "业务" + Ui.Tag);
             });
         }
     }
