@@ -163,7 +163,8 @@ namespace LawTests
             Ui.Pump();
             Ui.Run(() =>
             {
-                Node row = Row(list, NewCase(list, "客户" + Ui.Tag));
+                string name = NewCase(list, "客户" + Ui.Tag);
+                Node row = Row(list, name);
                 int id = int.Parse(row.Name);
                 Ui.F<AdvTree>(list, "advTree1").SelectedNode = row;
                 Ui.Click(list, "buttonFiles");
@@ -171,7 +172,7 @@ namespace LawTests
                 Ui.F<DevComponents.DotNetBar.ItemPanel>(files, "itemPanel1").Items.Cast<DevComponents.DotNetBar.ButtonItem>().Single(i => i.Name == "1").RaiseClick();
                 Ui.Answer = DevComponents.DotNetBar.eTaskDialogResult.Ok;
                 Ui.Click(files, "bookbuilding");
-                Assert.Single(Directory.GetFiles(Path.Combine(Application.StartupPath, "CaseFiles", row.Name), "*委托代理合同.doc"));
+                Assert.True(File.Exists(Path.Combine(Application.StartupPath, "CaseFiles", row.Name, name + "_委托代理合同.doc")));
 
                 Ui.Click(list, "buttonProof");
                 var proof = Ui.Open<EditProofdate>();
