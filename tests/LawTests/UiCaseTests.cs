@@ -192,5 +192,31 @@ namespace LawTests
                 Assert.Contains(LawEntity.Linq.GetLinq().casetype_tbl, t => t.typename == "业务" + Ui.Tag);
             });
         }
+
+        [Fact]
+        public void AssistantLawyerIsPickedAndChargeRatioTakesOnlyDigits()
+        {
+            MainForm m = Ui.Main();
+            var list = Ui.Tab<CaseListPanel>(m);
+            Ui.Pump();
+            Ui.Run(() =>
+            {
+                new LawBLL.AidLawerBll().AidLawer(new LawEntity.employee_tbl { truename = "协办" + Ui.Tag, gender = true });
+                Ui.Click(list, "buttonNew");
+                var f = Ui.Open<NewCaseForm>();
+                Ui.Click(f, "butAddLawer");
+                var pick = Ui.Open<AidNameForm>();
+                ListView lawyers = Ui.F<ListView>(pick, "listViewEx1");
+                lawyers.Items.Cast<ListViewItem>().Single(i => i.Text == "协办" + Ui.Tag).Selected = true;
+                Ui.Click(pick, "butaddlaw");
+                Assert.Equal("协办" + Ui.Tag, f.aidlawers.Text);
+                var letter = new KeyPressEventArgs('a');
+                var digit = new KeyPressEventArgs('5');
+                Control ratio = Ui.F<Control>(f, "chargeratio");
+                Ui.Call(ratio, "OnKeyPress", letter);
+                Ui.Call(ratio, "OnKeyPress", digit);
+                Assert.True(letter.Handled && !digit.Handled);
+            });
+        }
     }
 }
