@@ -56,5 +56,24 @@ namespace LawTests
                 Assert.Equal(new LawBLL.AidLawerBll().getEmployee().Count, Ui.F<AdvTree>(Ui.Tab<EmployeeList>(m), "empTree").Nodes.Count);
             });
         }
+
+        [Fact]
+        public void HelpMenuActivationIsRefusedAndTheCaseLibraryUpdateAsksForRegistration()
+        {
+            MainForm m = Ui.Main();
+            Ui.Run(() =>
+            {
+                Ui.WhenShown<com.minonix.gui.activate.ActivateForm>(f =>
+                {
+                    Ui.F<Control>(f, "username").Text = "someone";
+                    Ui.F<Control>(f, "password").Text = "pw";
+                    Ui.Click(f, "activate");
+                });
+                Ui.F<ToolStripMenuItem>(m, "activateMenu").PerformClick();
+                Assert.StartsWith("激活失败|", Ui.Said.Last());
+                Ui.F<ToolStripMenuItem>(m, "caseUpdateMenu").PerformClick();
+            });
+            Ui.Until(() => Ui.Said.Contains("未注册|请先注册。"));
+        }
     }
 }
