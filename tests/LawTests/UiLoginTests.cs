@@ -49,6 +49,7 @@ namespace LawTests
                 Assert.Equal(new[] { "案件管理", "名片管理", "日程安排", "文档管理", "财务管理", "律师管理" }, m.tabControl.Tabs.Select(t => t.Text));
                 var cases = Ui.Tab<CaseListPanel>(m).listCase.Count;
                 Assert.Equal(cases == 0 ? 0 : (cases - 1) % 20 + 1, Ui.F<AdvTree>(Ui.Tab<CaseListPanel>(m), "advTree1").Nodes.Count);
+                Assert.Contains("检察机关抗诉", Ui.F<ComboBox>(Ui.Tab<CaseListPanel>(m), "phase").Items.Cast<object>());
                 Assert.Equal(new LawBLL.ScheduleBll().getSchedules(1).Count, Ui.F<DevComponents.DotNetBar.Schedule.CalendarView>(Ui.Tab<ScheduleListPanel>(m), "calendarView1").CalendarModel.Appointments.Count);
                 Assert.Contains("委托人", Ui.F<AdvTree>(Ui.Tab<NameCardListPanel>(m), "cardTree").Nodes.Select(n => n.Text));
                 Assert.Contains("未分组", Ui.F<AdvTree>(Ui.Tab<DocManage>(m), "advTree1").Nodes.Select(n => n.Text));
