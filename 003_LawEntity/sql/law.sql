@@ -332,6 +332,8 @@ INSERT INTO [dbo].[employee_tbl] ([eid],[truename]) VALUES (1, N'管理员')
 GO
 SET IDENTITY_INSERT [dbo].[employee_tbl] OFF
 GO
+INSERT INTO [dbo].[employee_tbl] ([truename],[gender],[mobilephone],[duty]) VALUES (N'示例律师', 1, N'13800000000', N'律师')
+GO
 INSERT INTO [dbo].[user_tbl] ([userid],[eid],[username],[password],[usertype]) VALUES (1, 1, N'Administrator', N'123456', 1)
 GO
 SET IDENTITY_INSERT [dbo].[unitdetails_tbl] ON
