@@ -216,7 +216,7 @@ namespace DevComponents.DotNetBar
         {
             base.OnLayout(e);
             int top = Fill && !string.IsNullOrEmpty(Text) ? 20 : 0;
-            int x = 2, y = 2 + top + AutoScrollPosition.Y, w = ClientSize.Width - 4, rowH = 0;
+            int x = 2, y = 2 + top + AutoScrollPosition.Y, w = ClientSize.Width - 4 - (AutoScrollMinSize.Height > Height ? SystemInformation.VerticalScrollBarWidth : 0), rowH = 0;
             foreach (BaseItem i in items)
             {
                 Control c = i.View;
