@@ -18,7 +18,7 @@ psql_ "ALTER USER postgres PASSWORD 'law'"
 
 if open "$port"; then
   [ "$1" = fresh ] || { echo "SQL Server stand-in already on port $port"; exit 0; }
-  kill $(cat "$here/bin/stand-in.pid") 2>/dev/null || true
+  pkill -f "SqlServer.dll $port " || true
   for i in $(seq 20); do open "$port" || break; sleep 0.5; done
 fi
 [ "$1" = fresh ] && runuser -u postgres -- dropdb --if-exists --force law
