@@ -28,7 +28,6 @@ namespace com.minonix.gui.lawcase
         private CasePrintForm casePrintForm = null;
         private NameCardListPanel nameCardListPanel;//名片列表
         private TabItem nameCardListTab;
-        private TabControlPanel nameCardListTabPanel;
         #region 参数
         private string lead = "";
         private string cause = "";
@@ -521,19 +520,8 @@ namespace com.minonix.gui.lawcase
             // Contains reports as absent.
             if (!mainForm.tabControl.Tabs.Contains(nameCardListTab))
             {
-                nameCardListTab = new TabItem();
-                nameCardListTab.Text = "名片列表";
-                nameCardListTabPanel = new TabControlPanel();
-                nameCardListTabPanel.Dock = System.Windows.Forms.DockStyle.Fill;
-                nameCardListTab.AttachedControl = nameCardListTabPanel;
-                nameCardListTabPanel.TabItem = nameCardListTab;
-                mainForm.tabControl.Tabs.Add(nameCardListTab);
-                mainForm.tabControl.Controls.Add(nameCardListTabPanel);
-
                 nameCardListPanel = new NameCardListPanel(mainForm);
-                nameCardListPanel.Show();
-                nameCardListTabPanel.Controls.Add(nameCardListPanel);
-                nameCardListPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+                nameCardListTab = mainForm.addTab("名片列表", nameCardListPanel);
                 mainForm.tabControl.SelectedTab = nameCardListTab;
 
             }

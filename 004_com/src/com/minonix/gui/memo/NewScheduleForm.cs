@@ -96,17 +96,7 @@ namespace com.minonix.gui.memo
             {
                 id = schedulebll.Save(schedule);
             }
-            // Mapped as ScheduleListPanel_Load maps stored rows.
-            ScheduleBll.Calender c = schedulebll.getSchedule(id);
-            Appointment appointment = new Appointment();
-            appointment.Subject = c.ptitle;
-            appointment.Id = c.id;
-            appointment.OwnerKey = c.pcontent;
-            appointment.StartTime = c.start;
-            appointment.EndTime = c.end;
-            appointment.Locked = true;
-            appointment.CategoryColor = c.level == "低" ? Appointment.CategoryBlue : c.level == "中" ? Appointment.CategoryYellow : Appointment.CategoryRed;
-            appointments.Add(appointment);
+            panel.addAppointment(schedulebll.getSchedules(schedule.userid).First(s => s.planid == id));
             Close();
         }
 

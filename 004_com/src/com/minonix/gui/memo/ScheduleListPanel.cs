@@ -61,39 +61,46 @@ namespace com.minonix.gui.memo
         private void ScheduleListPanel_Load(object sender, EventArgs e)
         {
             List<LawEntity.schedule_tbl> lstSchedules = ScheduleBll1.getSchedules(global::minonix.Program.userid);
-            DevComponents.Schedule.Model.Appointment tempAtmt;
             foreach (LawEntity.schedule_tbl AS in lstSchedules)
             {
-                tempAtmt = new DevComponents.Schedule.Model.Appointment();
-                tempAtmt.Subject = AS.ptilte;
-                // This id is what Open, Delete and double-click pass back.
-                tempAtmt.Id = AS.planid;
-                tempAtmt.OwnerKey = AS.pcontent;
-
-                // Both dates must be set on every record, or Value throws and no later record is
-                // loaded.
-                tempAtmt.StartTime = AS.pdate.Value;
-                tempAtmt.EndTime = AS.pend.Value;
-                // Locked so the calendar cannot move or resize the item; changes go only through
-                // NewScheduleForm.
-                tempAtmt.Locked = true;
-                
-                // A null level1 throws. Any value other than these two labels, including an empty
-                // one, is coloured red.
-                if (AS.level1.Trim() == "低")
-                {
-                    tempAtmt.CategoryColor = Appointment.CategoryBlue;
-                }
-                else if(AS.level1.Trim() == "中")
-                {
-                    tempAtmt.CategoryColor = Appointment.CategoryYellow;
-                }
-                else
-                {
-                    tempAtmt.CategoryColor = Appointment.CategoryRed;
-                }
-                calendarView1.CalendarModel.Appointments.Add(tempAtmt);
+                addAppointment(AS);
             }
+        }
+
+        /// <summary>
+        /// Puts a stored row on the calendar; NewScheduleForm adds its saved entries through here too.
+        /// </summary>
+        public void addAppointment(LawEntity.schedule_tbl AS)
+        {
+            DevComponents.Schedule.Model.Appointment tempAtmt = new DevComponents.Schedule.Model.Appointment();
+            tempAtmt.Subject = AS.ptilte;
+            // This id is what Open, Delete and double-click pass back.
+            tempAtmt.Id = AS.planid;
+            tempAtmt.OwnerKey = AS.pcontent;
+
+            // Both dates must be set on every record, or Value throws and no later record is
+            // loaded.
+            tempAtmt.StartTime = AS.pdate.Value;
+            tempAtmt.EndTime = AS.pend.Value;
+            // Locked so the calendar cannot move or resize the item; changes go only through
+            // NewScheduleForm.
+            tempAtmt.Locked = true;
+            
+            // A null level1 throws. Any value other than these two labels, including an empty
+            // one, is coloured red.
+            if (AS.level1.Trim() == "低")
+            {
+                tempAtmt.CategoryColor = Appointment.CategoryBlue;
+            }
+            else if(AS.level1.Trim() == "中")
+            {
+                tempAtmt.CategoryColor = Appointment.CategoryYellow;
+            }
+            else
+            {
+                tempAtmt.CategoryColor = Appointment.CategoryRed;
+            }
+            calendarView1.CalendarModel.Appointments.Add(tempAtmt);
         }
 
         private void calendarView1_ItemDoubleClick_1(object sender, MouseEventArgs e)
