@@ -500,15 +500,16 @@ namespace LawDAL
         /// <returns></returns>
         public bool busInc(string typename, string belong)
         {
-            // Adds a case type with only belongs and typename set. typenamechild and any other
-            // columns are left at their defaults. Both arguments must be non-null, since Trim runs
-            // before the try. For example, " X " is stored as "X".
+            // Adds a second-level case type: belongs and typename set, typenamechild empty as in the
+            // other second-level rows, so the lists of second-level types find it. Both arguments
+            // must be non-null, since Trim runs before the try. For example, " X " is stored as "X".
             lawDBDataContext my = Linq.GetLinq();
 
             casetype_tbl ct = new casetype_tbl();
 
             ct.belongs = belong.Trim();
             ct.typename = typename.Trim();
+            ct.typenamechild = "";
             my.casetype_tbl.InsertOnSubmit(ct);
 
             // Only a failure of SubmitChanges becomes false. On success the new row is stored and
