@@ -315,6 +315,7 @@ namespace com.minonix.gui.card
             // 
             this.cardnameTextBox.Name = "cardnameTextBox";
             this.cardnameTextBox.Size = new System.Drawing.Size(100, 25);
+            this.cardnameTextBox.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             // 
             // 查询ToolStripMenuItem
             // 

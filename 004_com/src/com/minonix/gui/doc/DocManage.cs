@@ -605,6 +605,7 @@ namespace com.minonix.gui.doc
             // 
             this.filetextbox.Name = "filetextbox";
             this.filetextbox.Size = new System.Drawing.Size(100, 23);
+            this.filetextbox.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             // 
             // 查询ToolStripMenuItem
             // 

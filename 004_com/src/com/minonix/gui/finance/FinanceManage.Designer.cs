@@ -79,6 +79,7 @@ namespace com.minonix.gui.finance
             // 
             this.financeStripTextBox.Name = "financeStripTextBox";
             this.financeStripTextBox.Size = new System.Drawing.Size(100, 23);
+            this.financeStripTextBox.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             // 
             // 查询ToolStripMenuItem
             // 
