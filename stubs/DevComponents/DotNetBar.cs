@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
@@ -201,8 +202,9 @@ namespace DevComponents.DotNetBar
         void Rebuild()
         {
             SuspendLayout();
-            foreach (Control c in made) { Controls.Remove(c); }
-            made.Clear();
+            // Only views of removed items leave: under Mono a TextBox taken off its panel makes its
+            // window elsewhere, and once hidden is never shown again.
+            foreach (Control c in made.FindAll(c => !items.Any(i => i.View == c))) { Controls.Remove(c); made.Remove(c); }
             foreach (BaseItem i in items)
             {
                 Control c = i.GetView();
