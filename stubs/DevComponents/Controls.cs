@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
@@ -175,11 +176,18 @@ namespace DevComponents.Editors.DateTimeAdv
         public ElementStyle NavigationBackgroundStyle { get; } = new ElementStyle();
     }
 
-    /// <summary>Date picker that starts empty; an empty input reads DateTime.MinValue. Delete clears it when the clear button is enabled.</summary>
+    /// <summary>Date picker that starts empty; an empty input reads DateTime.MinValue and holds today at 00:00
+    /// underneath, so a day picked into it has no time of day. Delete clears it when the clear button is enabled.</summary>
     public class DateTimeInput : DateTimePicker, ISupportInitialize
     {
-        bool empty;
-        public DateTimeInput() { SetEmpty(true); }
+        bool empty, quiet;
+        public DateTimeInput()
+        {
+            SetEmpty(true);
+            // Any day picked on the drop-down calendar fills an empty input, the highlighted one too.
+            var calendar = typeof(DateTimePicker).GetField("month_calendar", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(this) as MonthCalendar;
+            if (calendar != null) calendar.DateSelected += (s, e) => { if (empty) OnValueChanged(EventArgs.Empty); };
+        }
         public new DateTime Value
         {
             get { return empty ? DateTime.MinValue : base.Value; }
@@ -187,12 +195,12 @@ namespace DevComponents.Editors.DateTimeAdv
         }
         void SetEmpty(bool e)
         {
+            if (e) { quiet = true; base.Value = DateTime.Today; quiet = false; }
             empty = e;
             Format = e ? DateTimePickerFormat.Custom : DateTimePickerFormat.Short;
             CustomFormat = e ? " " : null;
         }
-        protected override void OnValueChanged(EventArgs e) { if (empty) SetEmpty(false); base.OnValueChanged(e); }
-        protected override void OnCloseUp(EventArgs e) { if (empty) SetEmpty(false); base.OnCloseUp(e); }
+        protected override void OnValueChanged(EventArgs e) { if (quiet) return; if (empty) SetEmpty(false); base.OnValueChanged(e); }
         protected override void OnKeyDown(KeyEventArgs e)
         {
             if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) && MonthCalendar.ClearButtonVisible) { SetEmpty(true); base.OnValueChanged(EventArgs.Empty); e.Handled = true; }
