@@ -9,7 +9,8 @@ out=tests/LawTests/bin/Debug
 runner="$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')/xunit.runner.console/2.9.3/tools/net48"
 cp "$runner"/* "$out"/
 rm -f "$out/results.xml"
-(cd "$out" && mkdir -p d: && mono xunit.console.exe LawTests.dll -noappdomain -parallel none -xml results.xml) || true
+# The tests keep a registry of their own, so the program's install path (HKLM\SOFTWARE\minonixalone) stays its own folder.
+(cd "$out" && mkdir -p d: && MONO_REGISTRY_PATH="$PWD/registry" mono xunit.console.exe LawTests.dll -noappdomain -parallel none -xml results.xml) || true
 python3 - "$out/results.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
 try:
