@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -6,6 +7,7 @@ using com.minonix.gui;
 using com.minonix.gui.lawcase;
 using com.minonix.gui.memo;
 using DevComponents.AdvTree;
+using DevComponents.Editors.DateTimeAdv;
 using Xunit;
 
 namespace LawTests
@@ -15,7 +17,7 @@ namespace LawTests
         static int n;
 
         /// <summary>Fills and adds a civil case through CaseListPanel's new-case button; returns its case number.</summary>
-        static string NewCase(CaseListPanel list, string client)
+        static string NewCase(CaseListPanel list, string client, string court = "", bool proof = true)
         {
             if (new LawBLL.AidLawerBll().getEmployee().Count == 0)
                 new LawBLL.AidLawerBll().AidLawer(new LawEntity.employee_tbl { truename = "主办" + Ui.Tag, gender = true, birth = DateTime.Today, dutytime = DateTime.Today });
@@ -29,10 +31,11 @@ namespace LawTests
             Ui.F<Control>(f, "instance").Text = "一审";
             Ui.F<Control>(f, "casecause").Text = "买卖合同纠纷";
             Ui.F<Control>(f, "customname").Text = client;
+            Ui.F<Control>(f, "court").Text = court;
             c.customtel.Text = "13800000000";
             c.customaddress.Text = "示例路1号";
-            Ui.F<DateTimePicker>(f, "courttime").Value = DateTime.Today.AddDays(10);
-            Ui.F<DateTimePicker>(f, "proofdate").Value = DateTime.Today.AddDays(5);
+            Ui.F<DateTimeInput>(f, "courttime").Value = DateTime.Today.AddDays(10);
+            if (proof) Ui.F<DateTimeInput>(f, "proofdate").Value = DateTime.Today.AddDays(5);
             Ui.Click(f, "addcase");
             Assert.True(f.IsDisposed, string.Join(";", Ui.Said));
             return name;
@@ -104,7 +107,7 @@ namespace LawTests
                 Ui.Click(list, "buttonMemo");
                 var memos = Ui.Tab<CaseMemoListPanel>(m);
                 Assert.Same(memos.Parent, m.tabControl.SelectedTab.AttachedControl);
-                Ui.WhenShown<CaseMemo>(f => { Ui.F<Control>(f, "mtitle").Text = t; Ui.F<DateTimePicker>(f, "mdata").Value = DateTime.Today; Ui.Click(f, "submit"); });
+                Ui.WhenShown<CaseMemo>(f => { Ui.F<Control>(f, "mtitle").Text = t; Ui.F<DateTimeInput>(f, "mdata").Value = DateTime.Today; Ui.Click(f, "submit"); });
                 Ui.Click(memos, "add");
                 Node memo = memos.getadvTree().Nodes.SelectMany(g => g.Nodes).Single(x => x.Text == t);
                 memos.getadvTree().SelectedNode = memo;
@@ -119,7 +122,7 @@ namespace LawTests
                 Ui.Click(courses, "add");
                 var c = Ui.Open<CaseCourse>();
                 Ui.F<Control>(c, "ctitle").Text = "进程" + Ui.Tag;
-                Ui.F<DateTimePicker>(c, "cdata").Value = DateTime.Today;
+                Ui.F<DateTimeInput>(c, "cdata").Value = DateTime.Today;
                 Ui.Click(c, "submit");
                 tree.SelectedNode = tree.Nodes.Single(x => x.Text == "进程" + Ui.Tag);
                 Ui.Click(courses, "edit");
@@ -163,7 +166,7 @@ namespace LawTests
             Ui.Pump();
             Ui.Run(() =>
             {
-                string name = NewCase(list, "客户" + Ui.Tag);
+                string name = NewCase(list, "客户" + Ui.Tag, proof: false);
                 Node row = Row(list, name);
                 int id = int.Parse(row.Name);
                 Ui.F<AdvTree>(list, "advTree1").SelectedNode = row;
@@ -176,10 +179,18 @@ namespace LawTests
 
                 Ui.Click(list, "buttonProof");
                 var proof = Ui.Open<EditProofdate>();
-                Ui.F<DateTimePicker>(proof, "proofdate").Value = DateTime.Today.AddDays(3);
+                var input = Ui.F<DateTimeInput>(proof, "proofdate");
+                Ui.Call(input, "DropDownMonthCalendar");
+                var calendar = Ui.F<MonthCalendar>(input, "month_calendar");
+                Point today = Enumerable.Range(0, calendar.Width * calendar.Height).Select(i => new Point(i % calendar.Width, i / calendar.Width))
+                    .First(q => calendar.HitTest(q).HitArea == MonthCalendar.HitArea.Date && calendar.HitTest(q).Time == DateTime.Today);
+                Ui.Call(calendar, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, today.X, today.Y, 0));
+                Ui.Call(calendar, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, today.X, today.Y, 0));
                 Ui.Click(proof, "submit");
                 Assert.Equal("修改成功", Ui.Said.Last().Split('|')[0]);
-                Assert.Equal(DateTime.Today.AddDays(3), new LawBLL.CaseBll().getCase(id).proofdate);
+                Assert.Equal(DateTime.Today, new LawBLL.CaseBll().getCase(id).proofdate);
+                var entry = LawEntity.Linq.GetLinq().schedule_tbl.Single(x => x.caseid == id && x.ptilte == "案件举证");
+                Assert.True(entry.pdate >= DateTime.Today && entry.pend < DateTime.Today.AddDays(1), entry.pdate + " - " + entry.pend);
 
                 Ui.Click(list, "buttonNew");
                 var f = Ui.Open<NewCaseForm>();
@@ -189,7 +200,29 @@ namespace LawTests
                 Ui.F<Control>(add, "typename").Text = "业务" + Ui.Tag;
                 Ui.Click(add, "submit");
                 Assert.Equal("添加成功", Ui.Said.Last().Split('|')[0]);
-                Assert.Contains(LawEntity.Linq.GetLinq().casetype_tbl, t => t.typename == "业务" + Ui.Tag);
+                f.Close();
+                Ui.Click(list, "buttonNew");
+                Assert.Contains("业务" + Ui.Tag, Ui.F<ComboBox>(Ui.Open<NewCaseForm>(), "ssCasetype").Items.Cast<object>().Select(i => i.ToString()));
+            });
+        }
+
+        [Fact]
+        public void MoreOptionsShowTheCourtBoxAndItFiltersTheList()
+        {
+            MainForm m = Ui.Main();
+            var list = Ui.Tab<CaseListPanel>(m);
+            Ui.Pump();
+            string court = "甲院" + Ui.Tag, name = Ui.Run(() => NewCase(list, "客户" + Ui.Tag, court));
+            Ui.Run(() => NewCase(list, "客户" + Ui.Tag, "乙院" + Ui.Tag));
+            Ui.Run(() => Ui.Click(list, "buttonItem1"));
+            Ui.Pump();
+            Ui.Run(() =>
+            {
+                Control panel = Ui.F<Control>(list, "itemPanel1"), box = Ui.F<Control>(Ui.F<DevComponents.DotNetBar.TextBoxItem>(list, "court"), "View");
+                Assert.True(panel.RectangleToScreen(box.Bounds).Contains(box.PointToScreen(Point.Empty)), "the court box is not on its panel");
+                box.Text = court;
+                Ui.Click(list, "selbut");
+                Assert.Equal(new[] { name + "|" + court }, Ui.F<AdvTree>(list, "advTree1").Nodes.Select(r => r.Cells[2].Text + "|" + r.Cells[7].Text));
             });
         }
 

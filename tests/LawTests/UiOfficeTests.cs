@@ -9,6 +9,7 @@ using com.minonix.gui.memo;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Schedule;
+using DevComponents.Editors.DateTimeAdv;
 using DevComponents.Schedule.Model;
 using Xunit;
 
@@ -37,6 +38,26 @@ namespace LawTests
             Ui.Until(() => File.Exists(log) && File.ReadAllText(log).Contains(path));
             Assert.Empty(Ui.Said);
             Assert.True(File.Exists(path) && LawEntity.Linq.GetLinq().unitfile_tbl.Any(x => x.fileid == u.fileid));
+        }
+
+        [Fact]
+        public void CardSearchBoxTakesAClientsNameAndListsOnlyThatCard()
+        {
+            string name = "名片" + Ui.Tag;
+            Assert.True(new LawBLL.CardBLL().AddCard(1, new LawEntity.Card { groupname = "委托人", name = name }));
+            Assert.True(new LawBLL.CardBLL().AddCard(1, new LawEntity.Card { groupname = "委托人", name = "别人" + Ui.Tag }));
+            MainForm m = Ui.Main();
+            var cards = Ui.Tab<com.minonix.gui.card.NameCardListPanel>(m);
+            Ui.Run(() => m.tabControl.SelectedTab = m.tabControl.Tabs[1]);
+            Ui.Pump();
+            Ui.Run(() =>
+            {
+                var box = Ui.F<ToolStripTextBox>(cards, "cardnameTextBox");
+                Assert.True(box.Width >= 100, "the empty search box is " + box.Width + " wide");
+                box.Text = name;
+                Ui.F<ToolStripItem>(cards, "查询ToolStripMenuItem").PerformClick();
+                Assert.Equal(new[] { name }, Ui.F<AdvTree>(cards, "cardTree").Nodes.SelectMany(g => g.Nodes.Cast<Node>()).Select(n => n.Text));
+            });
         }
 
         [Fact]
@@ -98,7 +119,7 @@ namespace LawTests
                 Ui.Click(f, "submit");
                 Assert.Equal("输入有误", Ui.Said.Last().Split('|')[0]);
                 Ui.F<Control>(f, "ptitle").Text = title;
-                Ui.F<DateTimePicker>(f, "startdate").Value = Ui.F<DateTimePicker>(f, "enddate").Value = day;
+                Ui.F<DateTimeInput>(f, "startdate").Value = Ui.F<DateTimeInput>(f, "enddate").Value = day;
                 Ui.Click(f, "submit");
                 Assert.True(f.IsDisposed);
                 int id = shown(title).Id;
