@@ -227,6 +227,33 @@ namespace LawTests
         }
 
         [Fact]
+        public void CategoryAddedUnderATypeInTheCaseTypeTreeIsStored()
+        {
+            MainForm m = Ui.Main();
+            var list = Ui.Tab<CaseListPanel>(m);
+            Ui.Pump();
+            string name = "类" + Ui.Tag;
+            Ui.Run(() =>
+            {
+                Ui.Click(list, "buttonNew");
+                Ui.WhenShown<minonix.CaseTypeForm>(f =>
+                {
+                    var tree = Ui.F<AdvTree>(f, "advTree1");
+                    Node type = tree.Nodes.Single(r => r.Text == "民事诉讼代理").Nodes[0];
+                    Ui.F<DevComponents.DotNetBar.ButtonItem>(f, "buttonItem1").Tag = type;
+                    Ui.Click(f, "btn_add");
+                    var editor = tree.Controls.OfType<TextBox>().Single();
+                    editor.Text = name;
+                    Ui.Call(editor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                    Assert.Equal(type.Text, LawEntity.Linq.GetLinq().casetype_tbl.Single(x => x.typenamechild == name).typename);
+                    lock (Ui.Said) Ui.Said.Add("stored");
+                });
+                Ui.Click(Ui.Open<NewCaseForm>(), "businessaddbut");
+                Assert.Contains("stored", Ui.Said);
+            });
+        }
+
+        [Fact]
         public void AssistantLawyerIsPickedAndChargeRatioTakesOnlyDigits()
         {
             MainForm m = Ui.Main();
