@@ -344,12 +344,10 @@ namespace LawDAL
 
             foreach (string g in groups)
             {
-                // The filter goes through the cardgroup_tbl association, so Contains matches any
-                // part of the group name. With groups "Court" and "Court A", the cards of a group
-                // named "Court A" match both entries and are added twice. Within each entry's
-                // batch the cards are sorted by group name.
+                // The filter goes through the cardgroup_tbl association and matches the whole
+                // group name only. Within each entry's batch the cards are sorted by group name.
                 var cardg = from c in cards.card_tbl
-                            where c.cardgroup_tbl.userid == userid && c.cardgroup_tbl.groupname.Contains(g)
+                            where c.cardgroup_tbl.userid == userid && c.cardgroup_tbl.groupname == g
                             orderby c.cardgroup_tbl.groupname
                             select c;
                 foreach (card_tbl card in cardg)
