@@ -32,6 +32,8 @@ namespace LawDAL
                 return null;
             string[] bls;
             bls = belong.Split(new string[]{","}, StringSplitOptions.RemoveEmptyEntries);
+            if (bls.Length == 0)
+                return null;
             if (bls.Length == 1)
             {
                 root = from cause in ldb.casecause_tbl
