@@ -432,6 +432,8 @@ namespace LawDAL
             cs.ctitle = "结案";
             cs.cdate = closedate;
             case_tbl c = getCase(caseid);
+            string oldState = c.casestate;
+            var oldClose = c.closetime;
             // The Closed flag is added like the Approved flag in saveCaseApprove; caseTree later
             // hides cases whose state text holds its name.
             c.casestate = ((CaseState)StatueCode.CodeTranslate(typeof(CaseState),c.casestate) | CaseState.Closed).ToString();
@@ -446,6 +448,9 @@ namespace LawDAL
             }
             catch
             {
+                LawDB.casecourse_tbl.DeleteOnSubmit(cs);
+                c.casestate = oldState;
+                c.closetime = oldClose;
                 return false;
             }
         }
