@@ -54,21 +54,22 @@ namespace LawDAL
             var ufa = from u in lawDB.unitfile_tbl
                       where u.fileid == fileid
                       select u;
-            // ufa is a deferred query, so each FirstOrDefault below runs it again. If no record
-            // has this fileid, FirstOrDefault yields null and reading fcontent throws, which the
+            // ufa is a deferred query, run once below. If no record has this fileid,
+            // FirstOrDefault yields null and DeleteOnSubmit throws, which the
             // catch turns into false.
             try
             {
+                unitfile_tbl ufdel = ufa.FirstOrDefault();
+                //删除档案记录
+                lawDB.unitfile_tbl.DeleteOnSubmit(ufdel);
+                lawDB.SubmitChanges();
                 //删除文件
-                if (File.Exists(ufa.FirstOrDefault().fcontent))
+                if (File.Exists(ufdel.fcontent))
                 {
                     // The file is deleted only when the stored path exists, so a record whose file
                     // is already gone can still be removed.
-                    File.Delete(ufa.FirstOrDefault().fcontent);
+                    File.Delete(ufdel.fcontent);
                 }
-                //删除档案记录
-                lawDB.unitfile_tbl.DeleteOnSubmit(ufa.FirstOrDefault());
-                lawDB.SubmitChanges();
                 return true;
             }
             catch
@@ -202,14 +203,15 @@ namespace LawDAL
                       select u;
             try
             {
-                //删除文件
-                if (File.Exists(ufa.FirstOrDefault().filepath))
-                {
-                    File.Delete(ufa.FirstOrDefault().filepath);
-                }
+                financial_tbl findel = ufa.FirstOrDefault();
                 //删除档案记录
-                lawDB.financial_tbl.DeleteOnSubmit(ufa.FirstOrDefault());
+                lawDB.financial_tbl.DeleteOnSubmit(findel);
                 lawDB.SubmitChanges();
+                //删除文件
+                if (File.Exists(findel.filepath))
+                {
+                    File.Delete(findel.filepath);
+                }
                 return true;
             }
             catch
