@@ -323,22 +323,7 @@ namespace LawDAL
             #region 删除附件
             // fileinfo chooses whether the case's attachment folder is removed as well. When it is
             // false, files on disk are left untouched and only the database rows are queued for
-            // deletion.
-            if (fileinfo)
-            {
-                // The folder is installPath plus \CaseFiles\ plus the case id, so installPath
-                // "C:\Law" with caseid 42 gives "C:\Law\CaseFiles\42". installPath must not end
-                // with a backslash if a single separator is wanted.
-                string path = installPath + @"\CaseFiles\" + caseid;
-                // The Exists check lets a case that never had files pass without Directory.Delete
-                // throwing DirectoryNotFoundException. Delete with true removes the folder
-                // together with all its files and subfolders. This happens at once, separately
-                // from the database change set submitted at the end, and outside the try.
-                if (Directory.Exists(path))
-                {
-                    Directory.Delete(path, true);
-                }
-            }
+            // deletion. The folder is removed after the change set has been submitted.
             #endregion
             #region 删除日程
             // Queues every schedule row of the case. The loop enumerates the query, which loads
@@ -388,16 +373,31 @@ namespace LawDAL
             #endregion
             // Any exception thrown by SubmitChanges is caught and reported only as false. LINQ to
             // SQL rolls back its own transaction in that case, so the memo, schedule, approval,
-            // procedure, case and card rows all remain.
+            // procedure, case and card rows all remain, and the attachment folder is kept.
             try
             {
                 my.SubmitChanges();
-                return true;
             }
             catch
             {
                 return false;
             }
+            if (fileinfo)
+            {
+                // The folder is installPath plus \CaseFiles\ plus the case id, so installPath
+                // "C:\Law" with caseid 42 gives "C:\Law\CaseFiles\42". installPath must not end
+                // with a backslash if a single separator is wanted.
+                string path = installPath + @"\CaseFiles\" + caseid;
+                // The Exists check lets a case that never had files pass without Directory.Delete
+                // throwing DirectoryNotFoundException. Delete with true removes the folder
+                // together with all its files and subfolders. This happens only after the
+                // database change set has been submitted, and outside the try.
+                if (Directory.Exists(path))
+                {
+                    Directory.Delete(path, true);
+                }
+            }
+            return true;
         }
 
         /// <summary>
@@ -559,11 +559,11 @@ namespace LawDAL
             // causename also contains its first character, so for input "abc" the result is every
             // title containing "a". causename must be at least one character long, because
             // Substring(0, 1) is evaluated when the query is built. The titles come back ordered
-            // by common ascending, and the query runs only when the caller enumerates it.
+            // by common descending, and the query runs only when the caller enumerates it.
             lawDBDataContext my = Linq.GetLinq();
             var q = (from c in my.casecause_tbl
                      where c.title.Contains(causename) || c.title.Contains(causename.Substring(0, 1))
-                     orderby c.common
+                     orderby c.common descending
                      select c.title);
             return q;
         }
