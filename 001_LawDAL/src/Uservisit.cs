@@ -33,9 +33,15 @@ namespace LawDAL
             }
             catch (Exception e)
             {
-                string log = string.Format("Message:{0}  ConnectionString:{1}", e.Message, ldb.Connection.ConnectionString);
+                string log = string.Format("Message:{0}", e.Message);
                 Console.WriteLine(log);
-                System.IO.File.AppendAllText("d://minonixerrorlog.txt","\r\n"+log);
+                try
+                {
+                    System.IO.File.AppendAllText("d://minonixerrorlog.txt","\r\n"+log);
+                }
+                catch (Exception)
+                {
+                }
 
                 return null;
             }
