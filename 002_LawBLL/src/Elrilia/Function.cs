@@ -77,10 +77,11 @@ namespace Elrilia
         /// <param name="path">写入路径</param>
         public void BinarySerializer(object sender, string path)
         {
-            FileStream fos = new FileStream(path, FileMode.Create);
-            BinaryFormatter format = new BinaryFormatter();
-            format.Serialize(fos, sender);
-            fos.Dispose();
+            using (FileStream fos = new FileStream(path, FileMode.Create))
+            {
+                BinaryFormatter format = new BinaryFormatter();
+                format.Serialize(fos, sender);
+            }
         }
 
         /// <summary>
@@ -91,10 +92,11 @@ namespace Elrilia
         public object UnBinarySerializer(string path)
         {
             IFormatter format = new BinaryFormatter();
-            Stream Configfile = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read);
-            object obj = (object)format.Deserialize(Configfile);
-            Configfile.Dispose();
-            return obj;
+            using (Stream Configfile = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                object obj = (object)format.Deserialize(Configfile);
+                return obj;
+            }
         }
 
         /// <summary>
@@ -106,9 +108,10 @@ namespace Elrilia
         public void XmlSerializer(Type type, string path, object sender)
         {
             XmlSerializer xs = new XmlSerializer(type);
-            Stream Configfile = new FileStream(path, FileMode.OpenOrCreate, FileAccess.Write, FileShare.Read);
-            xs.Serialize(Configfile, sender);
-            Configfile.Dispose();
+            using (Stream Configfile = new FileStream(path, FileMode.Create, FileAccess.Write, FileShare.Read))
+            {
+                xs.Serialize(Configfile, sender);
+            }
         }
 
         /// <summary>
@@ -120,10 +123,11 @@ namespace Elrilia
         public object UnXmlSerializer(Type type, string path)
         {
             XmlSerializer xs = new XmlSerializer(type);
-            Stream Configfile = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read);
-            object obj = (object)xs.Deserialize(Configfile);
-            Configfile.Dispose();
-            return obj;
+            using (Stream Configfile = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                object obj = (object)xs.Deserialize(Configfile);
+                return obj;
+            }
         }
         #endregion
 
@@ -141,7 +145,7 @@ namespace Elrilia
             {
                 do
                 {
-                    data = br.ReadBytes(1024);//读取文件
+                    data = br.ReadBytes(3 * 1024);//读取文件
                     str.Append(Convert.ToBase64String(data));
                 }
                 while (data.Length != 0);
@@ -343,30 +347,32 @@ namespace Elrilia
         public void EncryptData(String inName, String outName, byte[] desKey, byte[] desIV)
         {
             //Create the file streams to handle the input and output files.
-            FileStream fin = new FileStream(inName, FileMode.Open, FileAccess.Read);
-            FileStream fout = new FileStream(outName, FileMode.OpenOrCreate, FileAccess.Write);
-            fout.SetLength(0);
-
-            //Create variables to help with read and write.
-            byte[] bin = new byte[100]; //This is intermediate storage for the encryption.
-            long rdlen = 0;              //This is the total number of bytes written.
-            long totlen = fin.Length;    //This is the total length of the input file.
-            int len;                     //This is the number of bytes to be written at a time.
-
-            DES des = new DESCryptoServiceProvider();
-            CryptoStream encStream = new CryptoStream(fout, des.CreateEncryptor(desKey, desIV), CryptoStreamMode.Write);
-
-            //Read from the input file, then encrypt and write to the output file.
-            while (rdlen < totlen)
+            using (FileStream fin = new FileStream(inName, FileMode.Open, FileAccess.Read))
+            using (FileStream fout = new FileStream(outName, FileMode.OpenOrCreate, FileAccess.Write))
             {
-                len = fin.Read(bin, 0, 100);
-                encStream.Write(bin, 0, len);
-                rdlen = rdlen + len;
-            }
+                fout.SetLength(0);
 
-            encStream.Close();
-            fout.Close();
-            fin.Close();
+                //Create variables to help with read and write.
+                byte[] bin = new byte[100]; //This is intermediate storage for the encryption.
+                long rdlen = 0;              //This is the total number of bytes written.
+                long totlen = fin.Length;    //This is the total length of the input file.
+                int len;                     //This is the number of bytes to be written at a time.
+
+                DES des = new DESCryptoServiceProvider();
+                CryptoStream encStream = new CryptoStream(fout, des.CreateEncryptor(desKey, desIV), CryptoStreamMode.Write);
+
+                //Read from the input file, then encrypt and write to the output file.
+                while (rdlen < totlen)
+                {
+                    len = fin.Read(bin, 0, 100);
+                    encStream.Write(bin, 0, len);
+                    rdlen = rdlen + len;
+                }
+
+                encStream.Close();
+                fout.Close();
+                fin.Close();
+            }
         }
 
         /// <summary>
@@ -379,30 +385,32 @@ namespace Elrilia
         public void DecryptData(String inName, String outName, byte[] desKey, byte[] desIV)
         {
             //Create the file streams to handle the input and output files.
-            FileStream fin = new FileStream(inName, FileMode.Open, FileAccess.Read);
-            FileStream fout = new FileStream(outName, FileMode.OpenOrCreate, FileAccess.Write);
-            fout.SetLength(0);
-
-            //Create variables to help with read and write.
-            byte[] bin = new byte[100]; //This is intermediate storage for the decryption.
-            long rdlen = 0;              //This is the total number of bytes written.
-            long totlen = fin.Length;    //This is the total length of the input file.
-            int len;                     //This is the number of bytes to be written at a time.
-
-            DES des = new DESCryptoServiceProvider();
-            CryptoStream encStream = new CryptoStream(fout, des.CreateDecryptor(desKey, desIV), CryptoStreamMode.Write);
-
-            //Read from the input file, then decrypt and write to the output file.
-            while (rdlen < totlen)
+            using (FileStream fin = new FileStream(inName, FileMode.Open, FileAccess.Read))
+            using (FileStream fout = new FileStream(outName, FileMode.OpenOrCreate, FileAccess.Write))
             {
-                len = fin.Read(bin, 0, 100);
-                encStream.Write(bin, 0, len);
-                rdlen = rdlen + len;
-            }
+                fout.SetLength(0);
 
-            encStream.Close();
-            fout.Close();
-            fin.Close();
+                //Create variables to help with read and write.
+                byte[] bin = new byte[100]; //This is intermediate storage for the decryption.
+                long rdlen = 0;              //This is the total number of bytes written.
+                long totlen = fin.Length;    //This is the total length of the input file.
+                int len;                     //This is the number of bytes to be written at a time.
+
+                DES des = new DESCryptoServiceProvider();
+                CryptoStream encStream = new CryptoStream(fout, des.CreateDecryptor(desKey, desIV), CryptoStreamMode.Write);
+
+                //Read from the input file, then decrypt and write to the output file.
+                while (rdlen < totlen)
+                {
+                    len = fin.Read(bin, 0, 100);
+                    encStream.Write(bin, 0, len);
+                    rdlen = rdlen + len;
+                }
+
+                encStream.Close();
+                fout.Close();
+                fin.Close();
+            }
         }
 
         /// <summary>
@@ -420,7 +428,7 @@ namespace Elrilia
             byte[] byStr = System.Text.Encoding.UTF8.GetBytes(str);
             for (int i = 0; i < byStr.Length; i++)
             {
-                sb.Append(@"%" + Convert.ToString(byStr[i], 16));
+                sb.Append(@"%" + byStr[i].ToString("x2"));
             }
             return (sb.ToString());
         }
