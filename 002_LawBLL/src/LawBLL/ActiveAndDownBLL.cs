@@ -82,22 +82,32 @@ namespace LawBLL
 
 
                                  downcom();
-                                 ThirdDLLImport.UnZipfile(path, dp);
-                                 File.Delete(dp);
+                                 StreamReader Reader;
+                                 try
+                                 {
+                                     ThirdDLLImport.UnZipfile(path, dp);
+                                     File.Delete(dp);
 
-                                 StreamReader Reader = new StreamReader(fp, System.Text.Encoding.Default);
+                                     Reader = new StreamReader(fp, System.Text.Encoding.Default);
+                                 }
+                                 catch (Exception ex)
+                                 {
+                                     func.WriteErrorLog("updataCaseCause", ex.Message);
+                                     chkcFail(ex.Message);
+                                     return;
+                                 }
                                  System.Data.SqlClient.SqlConnection SqlConn = new System.Data.SqlClient.SqlConnection(LawEntity.Linq.GetLinqConStr());
                                  System.Data.SqlClient.SqlCommand SqlCmd = SqlConn.CreateCommand();
-
-                                 SqlConn.Open();
+                                 System.Data.SqlClient.SqlTransaction SqlTsan = null;
 
 
                                  string str = "";
-                                 str = Reader.ReadToEnd();
-                                 System.Data.SqlClient.SqlTransaction SqlTsan = SqlConn.BeginTransaction();
-                                 SqlCmd.Transaction = SqlTsan;
                                  try
                                  {
+                                     SqlConn.Open();
+                                     str = Reader.ReadToEnd();
+                                     SqlTsan = SqlConn.BeginTransaction();
+                                     SqlCmd.Transaction = SqlTsan;
                                      SqlCmd.CommandText = str;
                                      SqlCmd.CommandTimeout = 1800;
                                      SqlCmd.ExecuteNonQuery();
@@ -107,7 +117,8 @@ namespace LawBLL
                                  {
                                      r = ex.Message;
                                      Console.WriteLine(ex.Message);
-                                     SqlTsan.Rollback();
+                                     if (SqlTsan != null)
+                                         SqlTsan.Rollback();
                                  }
                                  finally
                                  {
@@ -177,6 +188,8 @@ namespace LawBLL
             IAsyncResult iasr = webRequest.BeginGetResponse(r =>
             {
                 WebResponse webResp = null;
+                System.IO.Stream netStream = null;
+                System.IO.FileStream fileStream = null;
                 string msg = string.Empty;
                 try
                 {
@@ -186,8 +199,8 @@ namespace LawBLL
                         int totalLength = 0;
                         int.TryParse(webResp.Headers["Content-Length"], out totalLength);
 
-                        System.IO.Stream netStream = webResp.GetResponseStream();
-                        System.IO.FileStream fileStream = new System.IO.FileStream(path, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Write);
+                        netStream = webResp.GetResponseStream();
+                        fileStream = new System.IO.FileStream(path, System.IO.FileMode.Create, System.IO.FileAccess.Write);
 
                         byte[] read = new byte[1024];
                         int _press = (totalLength / read.Length) + 2;
@@ -222,6 +235,18 @@ namespace LawBLL
                 }
                 finally
                 {
+                    try
+                    {
+                        if (netStream != null)
+                            netStream.Close();
+                        if (webResp != null)
+                            webResp.Close();
+                        if (fileStream != null)
+                            fileStream.Close();
+                    }
+                    catch
+                    {
+                    }
                     if (chkc!=null)
                         chkc(msg);
                 }
