@@ -325,12 +325,13 @@ namespace LawBLL
                 first = pos + 1;
             }
 
-            // Resolves the mode: true searches case_tbl, false starts from marked, and null starts
-            // from marked only when marked is non-blank, otherwise it searches.
+            // Resolves the mode: true searches case_tbl, false starts from marked (and searches while
+            // marked is null), and null starts from marked only when marked is non-blank, otherwise
+            // it searches.
             search = ((search == null || search.Value) && (!(search == null && type_tbl.marked != null) || !(type_tbl.marked.Trim() != "")));
 
             //如果只在标记过的搜索，懒得写，编译完直接return
-            if (!search.Value)
+            if (!search.Value && type_tbl.marked != null)
             {
                 // If marked is not yet used as any casename it is returned as is; otherwise
                 // control falls through and it is incremented.
