@@ -297,8 +297,7 @@ namespace LawBLL
         /// <summary>
         /// Registers a case in a fixed order: resolve the type id, copy the office id, save the
         /// card, save the case with the card's id, then add the calendar entries. The result
-        /// reflects only addCase. The card insert and the calendar lookups have already run by the
-        /// time -1 is checked.
+        /// reflects only addCase. The card insert has already run by the time -1 is checked.
         /// </summary>
         public bool enrolled(caselist cl, Card card)
         {
@@ -325,6 +324,10 @@ namespace LawBLL
             // Rseult is the new case id, or -1 when the insert failed. Both calendar lookups and
             // saves below use it as the case key.
             int Rseult = enrolledDal.addCase(cl);
+            if (Rseult == -1)
+            {
+                return false;
+            }
             //table up date:sechedule
             ScheduleBll scBll=new ScheduleBll();
             // Looks for an existing hearing entry using the hearing date's text followed by
@@ -371,14 +374,7 @@ namespace LawBLL
                 bool rseult = scBll.saveCaseSchedule(sche,Rseult);
             }
             //end update
-            if (Rseult != -1)
-            {
-                return true;
-            }
-            else
-            {
-                return false;
-            }
+            return true;
         }
         #endregion
         #region "修改案件"
