@@ -61,7 +61,7 @@ namespace LawBLL
                 case "3gp":
                 case "flv": ft = 11; break;
                 case "jpg":
-                case "jepg":
+                case "jpeg":
                 case "gif": ft = 12; break;
                 default: ft = 13; break;
             }
