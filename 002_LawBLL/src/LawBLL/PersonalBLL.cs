@@ -73,7 +73,10 @@ namespace LawBLL
            {
                list.Add("密码不能为空");              
            }
-           list.Add(personalDal.userEdit(userid, emp).ToString());
+           if (list.Count == 0)
+           {
+               list.Add(personalDal.userEdit(userid, emp).ToString());
+           }
            return list;
 
        }
