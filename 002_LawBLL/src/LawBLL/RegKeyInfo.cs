@@ -29,10 +29,13 @@ namespace LawBLL
         {
             // The SOFTWARE key is opened read-only. If the product subkey is missing, key is null
             // and null is returned, as it is when installpath is unset.
-            Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE", false).OpenSubKey(allSoftType[_softType]); ;
+            Microsoft.Win32.RegistryKey software = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE", false);
+            Microsoft.Win32.RegistryKey key = software.OpenSubKey(allSoftType[_softType]);
+            software.Close();
             if (key != null)
             {
                 object odbName = key.GetValue("installpath");
+                key.Close();
                 if (odbName != null)
                 {
                     return odbName.ToString();
@@ -43,8 +46,13 @@ namespace LawBLL
         }
         public string readKey_website()
         {
-            Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE", false).OpenSubKey(allSoftType[_softType]);
+            Microsoft.Win32.RegistryKey software = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE", false);
+            Microsoft.Win32.RegistryKey key = software.OpenSubKey(allSoftType[_softType]);
+            software.Close();
+            if (key == null)
+                return null;
             object odbName = key.GetValue("website");
+            key.Close();
             if (odbName != null)
             {
                 return odbName.ToString();
@@ -59,8 +67,13 @@ namespace LawBLL
         /// </summary>
         public string readKey(string  keyName)
         {
-            Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE", false).OpenSubKey(allSoftType[_softType]);
+            Microsoft.Win32.RegistryKey software = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE", false);
+            Microsoft.Win32.RegistryKey key = software.OpenSubKey(allSoftType[_softType]);
+            software.Close();
+            if (key == null)
+                return null;
             object odbName = key.GetValue(keyName);
+            key.Close();
             if (odbName != null)
             {
                 return odbName.ToString();
@@ -74,7 +87,8 @@ namespace LawBLL
             // already stored stays as it is.
             if (keyValue == null)
                 return;
-            Microsoft.Win32.RegistryKey hklm = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE", false);
+            Microsoft.Win32.RegistryKey hklm = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE", true);
+            Microsoft.Win32.RegistryKey software = hklm;
             
             // This first OpenSubKey only tests whether the subkey exists. The subkey is then
             // reopened with write access, because SetValue through a read-only handle throws.
@@ -92,8 +106,9 @@ namespace LawBLL
             if (hklm.GetValue(keyName) == null || hklm.GetValue(keyName).ToString() != keyValue)
             {
                 hklm.SetValue(keyName, keyValue);
-                hklm.Close();
             }
+            hklm.Close();
+            software.Close();
         }
         public  void initKey()
         {
