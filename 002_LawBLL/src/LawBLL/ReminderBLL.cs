@@ -47,7 +47,7 @@ namespace LawBLL
         /// <returns></returns>
         public List<string> proofDate()
         {
-            List<case_tbl> caseList = reminderDal.lawcaseQuery().OrderBy(p => p.courttime).ToList<case_tbl>();
+            List<case_tbl> caseList = reminderDal.lawcaseQuery().OrderBy(p => p.proofdate).ToList<case_tbl>();
             List<string> reList = new List<string>();
             DateTime dTime;
             foreach (case_tbl item in caseList)
