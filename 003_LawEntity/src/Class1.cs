@@ -81,8 +81,8 @@ namespace LawEntity
         /// the argument is swapped into conStr, GetLinq runs, then the previous value goes back. An
         /// empty argument makes GetLinq resolve from the file or the setting for this context only.
         /// For example, with conStr holding "A", GetLinq("") builds from linqConn.txt and conStr is
-        /// "A" again afterwards. If building the context throws, the restore step does not run and
-        /// conStr keeps the argument.
+        /// "A" again afterwards. If building the context throws, the previous value is still
+        /// restored.
         /// </summary>
         public static lawDBDataContext GetLinq(string connStr)
         {
@@ -90,8 +90,15 @@ namespace LawEntity
             // it only by overwriting the field for the duration of the call.
             string temp = conStr;
             conStr = connStr;
-            lawDBDataContext dc = GetLinq();
-            conStr = temp;
+            lawDBDataContext dc;
+            try
+            {
+                dc = GetLinq();
+            }
+            finally
+            {
+                conStr = temp;
+            }
             return (dc);
         }
         /// <summary>
