@@ -179,9 +179,9 @@ namespace com.minonix.gui.card
                 if (cardTable.Columns["姓名"] != null)
                     row["姓名"] = bll.name;
                 if (cardTable.Columns["性别"] != null)
-                    if (bll.gender.Value)
+                    if (bll.gender == true)
                         row["性别"] = "男";
-                    else
+                    else if (bll.gender == false)
                         row["性别"] = "女";
                 if(cardTable.Columns["出生年月"]!=null)
                     if (bll.birth.HasValue && bll.birth != DateTime.Parse("1900-1-1"))
