@@ -174,6 +174,7 @@ namespace com.minonix.gui.card
                 DevComponents.DotNetBar.TaskDialog.Show(taskDialog);
                 e.NewText = editnode.Text;
             }
+            editnode = null;
         }
 
         //添加组别
@@ -202,6 +203,8 @@ namespace com.minonix.gui.card
             {
                 DevComponents.DotNetBar.TaskDialogInfo taskDialog = new TaskDialogInfo("提示", eTaskDialogIcon.Flag, "提示信息", message, DevComponents.DotNetBar.eTaskDialogButton.Ok);
                 DevComponents.DotNetBar.TaskDialog.Show(taskDialog);
+                cardTree.Nodes.Remove(node);
+                return;
             }
              //将节点ID赋值
             else { node.Name = groupid.ToString(); }
@@ -293,7 +296,7 @@ namespace com.minonix.gui.card
         private void 修改名片ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Nodes.Count == 0 limits this to card nodes.
-            if (this.cardTree.SelectedNode != null && this.cardTree.SelectedNode.Nodes.Count == 0)
+            if (this.cardTree.SelectedNode != null && this.cardTree.SelectedNode.Nodes.Count == 0 && this.cardTree.SelectedNode.Text != "无")
             {
                 //nod是选中修改的节点
                 Node nod = this.cardTree.SelectedNode;
