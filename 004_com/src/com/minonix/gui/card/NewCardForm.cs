@@ -1241,9 +1241,13 @@ namespace com.minonix.gui.card
             else
             {
                 city.Enabled = true;
-                // The previous province's cities are cleared before this province's cities are
-                // loaded.
+                // The previous province's cities and county are cleared before this province's
+                // cities are loaded.
                 city.Items.Clear();
+                city.Text = "";
+                county.Items.Clear();
+                county.Text = "";
+                county.Enabled = false;
                 DevComponents.Editors.ComboItem provinceItem = (DevComponents.Editors.ComboItem)province.SelectedItem;
                 lawDBDataContext linqdb = LawEntity.Linq.GetLinq();
                 // City rows share the province id and have a non-zero second id and a zero third
