@@ -27,8 +27,8 @@ namespace com.minonix.gui.lawcase
 
         private void submit_Click(object sender, EventArgs e)
         {
-            // Exactly 1900-1-1 passes this check, but Load reads that stored value as unset.
-            if (proofdate.Value < DateTime.Parse("1900-1-1"))
+            // Exactly 1900-1-1 is refused here, since Load reads that stored value as unset.
+            if (proofdate.Value <= DateTime.Parse("1900-1-1"))
             {
                 errorProvider1.SetError(proofdate, "时间选择错误，所选日期必须大于1900年1月1日！");
                 highlighter1.SetHighlightColor(proofdate, eHighlightColor.Orange);
@@ -76,7 +76,7 @@ namespace com.minonix.gui.lawcase
                 } 
                 else
                 {
-                    TaskDialogInfo info = new TaskDialogInfo("提示", eTaskDialogIcon.Checkmark, "修改失败", "您的修改出现的问题，请重新尝试", eTaskDialogButton.Ok);
+                    TaskDialogInfo info = new TaskDialogInfo("提示", eTaskDialogIcon.Stop, "修改失败", "您的修改出现的问题，请重新尝试", eTaskDialogButton.Ok);
                     TaskDialog.Show(info);
                     proofdate.Focus();
                 }
