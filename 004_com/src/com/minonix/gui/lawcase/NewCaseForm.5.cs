@@ -51,20 +51,29 @@ namespace com.minonix.gui.lawcase
                         aCase.casecause = fssaffairs.Text;
                         // Type and business type are stored together as "type,bustype".
                         aCase.typename = fsstype.Text + "," + fssbustype.Text;
-						// The lead lawyer must be picked from the list. The selected ComboItem and
-						// its Tag are dereferenced here, and the non-empty Text check above does
-						// not by itself ensure an item is selected.
+						// The lead lawyer must be picked from the list. The non-empty Text check
+						// above does not by itself ensure an item is selected, so a typed name
+						// is marked and nothing is saved.
 						DevComponents.Editors.ComboItem item = fssleadlawer.SelectedItem as DevComponents.Editors.ComboItem;
+                        if (item == null)
+                        {
+                            errorProvider1.SetError(fssleadlawer, "请从列表中选择主办律师");
+                            return;
+                        }
                         // Stored as "Tag|Text". For example, a Tag of 7 and a text of Zhang give
                         // "7|Zhang".
                         aCase.leadname = item.Tag.ToString() + "|" + item.Text;
                         aCase.aidname = fssaidname.Text;
                         aCase.chargetype = fsschargetype.Text;
-                        // Both fee boxes must hold a parseable decimal. Empty text, or text like
-                        // "1..2" that the KeyPress filter lets through, throws FormatException
-                        // here.
-                        aCase.charges = decimal.Parse(fsscharges.Text);
-                        aCase.chargespaid = decimal.Parse(fsschargespaid.Text);
+                        // An empty fee box keeps its caseInit value. Text like "1..2" that the
+                        // KeyPress filter lets through marks the box and nothing is saved.
+                        decimal? fee, feePaid;
+                        if (!TryReadFee(fsscharges, out fee) || !TryReadFee(fsschargespaid, out feePaid))
+                        {
+                            return;
+                        }
+                        if (fee.HasValue) aCase.charges = fee.Value;
+                        if (feePaid.HasValue) aCase.chargespaid = feePaid.Value;
                         // DateTime.MinValue means the picker was left empty. In that case the
                         // caseInit value is kept instead of writing MinValue.
                         if (fssreceivetime.Value != DateTime.MinValue)
@@ -94,9 +103,14 @@ namespace com.minonix.gui.lawcase
                             {
                                 aCase.advisetotime = advisetotime.Value;
                             }
-                            // Only parsed for the advisory type ("法律顾问"). An empty advisory charge
-                            // box throws here, but only for that type.
-                            aCase.advisecharge = decimal.Parse(advisecharge.Text);
+                            // Only read for the advisory type ("法律顾问"); an empty box keeps the
+                            // caseInit value.
+                            decimal? adviseFee;
+                            if (!TryReadFee(advisecharge, out adviseFee))
+                            {
+                                return;
+                            }
+                            if (adviseFee.HasValue) aCase.advisecharge = adviseFee.Value;
                             aCase.adviseunittype = adviseunittype.Text;
                             aCase.adviseunitrid = adviseunitrid.Text;
                             aCase.adviseunitbiz = adviseunitbiz.Text;
@@ -164,11 +178,21 @@ namespace com.minonix.gui.lawcase
                             aCase.casecause = fssaffairs.Text;
                             aCase.typename = fsstype.Text + "," + fssbustype.Text;
 							DevComponents.Editors.ComboItem item = fssleadlawer.SelectedItem as DevComponents.Editors.ComboItem;
+                            if (item == null)
+                            {
+                                errorProvider1.SetError(fssleadlawer, "请从列表中选择主办律师");
+                                return;
+                            }
                             aCase.leadname = item.Tag.ToString() + "|" + item.Text;
                             aCase.aidname = fssaidname.Text;
                             aCase.chargetype = fsschargetype.Text;
-                            aCase.charges = decimal.Parse(fsscharges.Text);
-                            aCase.chargespaid = decimal.Parse(fsschargespaid.Text);
+                            decimal? fee, feePaid;
+                            if (!TryReadFee(fsscharges, out fee) || !TryReadFee(fsschargespaid, out feePaid))
+                            {
+                                return;
+                            }
+                            if (fee.HasValue) aCase.charges = fee.Value;
+                            if (feePaid.HasValue) aCase.chargespaid = feePaid.Value;
                             if (fssreceivetime.Value != DateTime.MinValue)
                             {
                                 aCase.receivecasedate = fssreceivetime.Value;
@@ -192,7 +216,12 @@ namespace com.minonix.gui.lawcase
                                 {
                                     aCase.advisetotime = advisetotime.Value;
                                 }
-                                aCase.advisecharge = decimal.Parse(advisecharge.Text);
+                                decimal? adviseFee;
+                                if (!TryReadFee(advisecharge, out adviseFee))
+                                {
+                                    return;
+                                }
+                                if (adviseFee.HasValue) aCase.advisecharge = adviseFee.Value;
                                 aCase.adviseunittype = adviseunittype.Text;
                                 aCase.adviseunitrid = adviseunitrid.Text;
                                 aCase.adviseunitbiz = adviseunitbiz.Text;
@@ -278,11 +307,21 @@ namespace com.minonix.gui.lawcase
                         aCase.casecause = fssaffairs.Text;
                         aCase.typename = fsstype.Text + "," + fssbustype.Text;
 						DevComponents.Editors.ComboItem item = fssleadlawer.SelectedItem as DevComponents.Editors.ComboItem;
+                        if (item == null)
+                        {
+                            errorProvider1.SetError(fssleadlawer, "请从列表中选择主办律师");
+                            return;
+                        }
                         aCase.leadname = item.Tag.ToString() + "|" + item.Text;
                         aCase.aidname = fssaidname.Text;
                         aCase.chargetype = fsschargetype.Text;
-                        aCase.charges = decimal.Parse(fsscharges.Text);
-                        aCase.chargespaid = decimal.Parse(fsschargespaid.Text);
+                        decimal? fee, feePaid;
+                        if (!TryReadFee(fsscharges, out fee) || !TryReadFee(fsschargespaid, out feePaid))
+                        {
+                            return;
+                        }
+                        if (fee.HasValue) aCase.charges = fee.Value;
+                        if (feePaid.HasValue) aCase.chargespaid = feePaid.Value;
                         if (fssreceivetime.Value != DateTime.MinValue)
                         {
                             aCase.receivecasedate = fssreceivetime.Value;
@@ -306,7 +345,12 @@ namespace com.minonix.gui.lawcase
                             {
                                 aCase.advisetotime = advisetotime.Value;
                             }
-                            aCase.advisecharge = decimal.Parse(advisecharge.Text);
+                            decimal? adviseFee;
+                            if (!TryReadFee(advisecharge, out adviseFee))
+                            {
+                                return;
+                            }
+                            if (adviseFee.HasValue) aCase.advisecharge = adviseFee.Value;
                             aCase.adviseunittype = adviseunittype.Text;
                             aCase.adviseunitrid = adviseunitrid.Text;
                             aCase.adviseunitbiz = adviseunitbiz.Text;
@@ -364,11 +408,21 @@ namespace com.minonix.gui.lawcase
                             aCase.casecause = fssaffairs.Text;
                             aCase.typename = fsstype.Text + "," + fssbustype.Text;
 							DevComponents.Editors.ComboItem item = fssleadlawer.SelectedItem as DevComponents.Editors.ComboItem;
+                            if (item == null)
+                            {
+                                errorProvider1.SetError(fssleadlawer, "请从列表中选择主办律师");
+                                return;
+                            }
                             aCase.leadname = item.Tag.ToString() + "|" + item.Text;
                             aCase.aidname = fssaidname.Text;
                             aCase.chargetype = fsschargetype.Text;
-                            aCase.charges = decimal.Parse(fsscharges.Text);
-                            aCase.chargespaid = decimal.Parse(fsschargespaid.Text);
+                            decimal? fee, feePaid;
+                            if (!TryReadFee(fsscharges, out fee) || !TryReadFee(fsschargespaid, out feePaid))
+                            {
+                                return;
+                            }
+                            if (fee.HasValue) aCase.charges = fee.Value;
+                            if (feePaid.HasValue) aCase.chargespaid = feePaid.Value;
                             if (fssreceivetime.Value != DateTime.MinValue)
                             {
                                 aCase.receivecasedate = fssreceivetime.Value;
@@ -392,7 +446,12 @@ namespace com.minonix.gui.lawcase
                                 {
                                     aCase.advisetotime = advisetotime.Value;
                                 }
-                                aCase.advisecharge = decimal.Parse(advisecharge.Text);
+                                decimal? adviseFee;
+                                if (!TryReadFee(advisecharge, out adviseFee))
+                                {
+                                    return;
+                                }
+                                if (adviseFee.HasValue) aCase.advisecharge = adviseFee.Value;
                                 aCase.adviseunittype = adviseunittype.Text;
                                 aCase.adviseunitrid = adviseunitrid.Text;
                                 aCase.adviseunitbiz = adviseunitbiz.Text;
@@ -463,6 +522,25 @@ namespace com.minonix.gui.lawcase
                     }
                 }
             }
+        }
+        /// <summary>
+        /// Empty text gives no value. Text that is not a decimal marks the box and returns false.
+        /// </summary>
+        private bool TryReadFee(Control box, out decimal? value)
+        {
+            value = null;
+            if (box.Text.Trim() == "")
+            {
+                return true;
+            }
+            decimal parsed;
+            if (decimal.TryParse(box.Text, out parsed))
+            {
+                value = parsed;
+                return true;
+            }
+            errorProvider1.SetError(box, "请输入正确的金额");
+            return false;
         }
         /// <summary>
         /// Accepts only digits, '.' and backspace. More than one '.' is still allowed, and pasted
