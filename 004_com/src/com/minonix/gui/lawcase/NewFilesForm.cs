@@ -371,6 +371,7 @@ namespace com.minonix.gui.lawcase
                 n.Text = fileDialog.SafeFileNames[i];
                 int imgindex = newFileBll.getFileType(fileDialog.SafeFileNames[i]);
                 n.ImageIndex = imgindex;
+                n.ContextMenuStrip = contextMenuStrip1;
                 node.Nodes.Add(n);
             }
             treeView1.ExpandAll();
@@ -468,7 +469,8 @@ namespace com.minonix.gui.lawcase
                     }
                     catch (Exception eee)
                     {
-                        TaskDialogInfo error = new TaskDialogInfo("错误提醒", eTaskDialogIcon.Delete, eee.Message.Split('|')[0], eee.Message.Split('|')[1], eTaskDialogButton.Ok);
+                        string[] parts = eee.Message.Split('|');
+                        TaskDialogInfo error = new TaskDialogInfo("错误提醒", eTaskDialogIcon.Delete, parts[0], parts.Length > 1 ? parts[1] : string.Empty, eTaskDialogButton.Ok);
                         TaskDialog.Show(error);
                     }
                     // name stays empty when createFile threw, so no node is added for a failed
