@@ -80,6 +80,10 @@ namespace minonix
                         e.Cancel = true;
                     }
                 }
+                else
+                {
+                    e.Cancel = true;
+                }
             }
             else if (!lastNodeOldName.Equals(newName))
             {
@@ -262,7 +266,11 @@ namespace minonix
                     tbl.automarkstr = txt;
                     tbl.autoNum = this.integerInpu_startNum.Value;
                     tbl.marked = "";
-                    this.ctbll.UpdateTypeChange(tbl);
+                    if (!this.ctbll.UpdateTypeChange(tbl))
+                    {
+                        MessageBox.Show("保存失败");
+                        return;
+                    }
                     DevComponents.DotNetBar.TaskDialogInfo i =
                         new DevComponents.DotNetBar.TaskDialogInfo(
                         "提示", DevComponents.DotNetBar.eTaskDialogIcon.CheckMark, "完成", "", DevComponents.DotNetBar.eTaskDialogButton.Ok, DevComponents.DotNetBar.eTaskDialogBackgroundColor.Red
