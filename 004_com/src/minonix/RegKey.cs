@@ -12,13 +12,16 @@ namespace minonix
         public void readKey()
         {
             RegistryKey subKey = Registry.LocalMachine.OpenSubKey("SOFTWARE", true);
-            if (subKey.OpenSubKey("minonixalone") == null)
+            RegistryKey softwareKey = subKey;
+            RegistryKey testKey = subKey.OpenSubKey("minonixalone");
+            if (testKey == null)
             {
-                subKey.CreateSubKey("minonixalone");
+                subKey.CreateSubKey("minonixalone").Close();
                 subKey = subKey.OpenSubKey("minonixalone", true);
             }
             else
             {
+                testKey.Close();
                 subKey = subKey.OpenSubKey("minonixalone", true);
             }
             if (subKey.GetValue("installpath") == null)
@@ -29,15 +32,20 @@ namespace minonix
             {
                 subKey.SetValue("website", "http://www.legalportal.example/admin/portal");
             }
+            subKey.Close();
+            softwareKey.Close();
         }
 
         public void delKey()
         {
             RegistryKey subKey = Registry.LocalMachine.OpenSubKey("SOFTWARE", true);
-            if (subKey.OpenSubKey("minonixalone") != null)
+            RegistryKey testKey = subKey.OpenSubKey("minonixalone");
+            if (testKey != null)
             {
+                testKey.Close();
                 subKey.DeleteSubKey("minonixalone");
             }
+            subKey.Close();
         }
     }
 }
