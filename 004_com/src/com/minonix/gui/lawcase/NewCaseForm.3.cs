@@ -78,10 +78,15 @@ namespace com.minonix.gui.lawcase
             newCase.leadname = combo.Tag.ToString()  + "|" + combo.Text;
             newCase.aidname = this.aidlawer.Text;
             newCase.chargetype = chargetype.Text;
-            // decimal.Parse throws FormatException on empty or non-numeric text, so both fee boxes
-            // must hold a number before saving.
-            newCase.charges = decimal.Parse(charges.Text);
-            newCase.chargespaid = decimal.Parse(chargespaid.Text);
+            // An empty fee box keeps the caseInit value. Text that is not a decimal marks the box
+            // and null is returned, so nothing is saved.
+            decimal? fee, feePaid;
+            if (!TryReadFee(charges, out fee) || !TryReadFee(chargespaid, out feePaid))
+            {
+                return null;
+            }
+            if (fee.HasValue) newCase.charges = fee.Value;
+            if (feePaid.HasValue) newCase.chargespaid = feePaid.Value;
             // A picker left at MinValue does not overwrite the date from caseInit. The other date
             // checks below follow the same rule.
             if (receivecasedate.Value != DateTime.MinValue)
@@ -179,7 +184,12 @@ namespace com.minonix.gui.lawcase
                     newCase.judgedate = determinedate.Value;
                 }
                 newCase.verdictbobkid = verdictbobkid.Text;
-                newCase.targetcharge = decimal.Parse(targetcharge.Text);
+                decimal? target;
+                if (!TryReadFee(targetcharge, out target))
+                {
+                    return null;
+                }
+                if (target.HasValue) newCase.targetcharge = target.Value;
                 newCase.court = court.Text;
             }
             if (belongs == "刑事诉讼辩护及代理")

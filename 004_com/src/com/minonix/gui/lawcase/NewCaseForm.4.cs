@@ -39,6 +39,10 @@ namespace com.minonix.gui.lawcase
                        errorProvider1.Clear();
                        caselist caseinfo = new caselist();
                        caseinfo = getCaseInfo();
+                       if (caseinfo == null)
+                       {
+                           return;
+                       }
 
                        bool currentStatus = enrolledBll.enrolled(caseinfo, baby);          //第二个参数-录入的卡片，核算是新建还是更新
 
@@ -97,6 +101,10 @@ namespace com.minonix.gui.lawcase
                           {
                               caselist caseinfo = new caselist();
                               caseinfo = getCaseInfo();
+                              if (caseinfo == null)
+                              {
+                                  return;
+                              }
 
                               bool currentStatus = enrolledBll.enrolled(caseinfo, baby);          //第二个参数-录入的卡片，核算是新建还是更新
 
@@ -175,6 +183,10 @@ namespace com.minonix.gui.lawcase
                          errorProvider1.Clear();
                          caselist caseinfo = new caselist();
                          caseinfo = getCaseInfo();
+                         if (caseinfo == null)
+                         {
+                             return;
+                         }
 
                          // CID picks the case to overwrite. On false, the failure dialog below
                          // asks the user to check the business type.
@@ -223,6 +235,10 @@ namespace com.minonix.gui.lawcase
                         {
                             caselist caseinfo = new caselist();
                             caseinfo = getCaseInfo();
+                            if (caseinfo == null)
+                            {
+                                return;
+                            }
 
                             // Edit path after the user confirms a cause outside the list. Error
                             // marks are not cleared here.
