@@ -22,7 +22,7 @@ namespace LawBLL
             carinf.cardid = card.cardid;
             carinf.groupname = card.cardgroup_tbl.groupname;
             carinf.name = card.name;
-            carinf.gender = (bool)card.gender;
+            carinf.gender = card.gender == true;
             carinf.birth = (DateTime)card.birth;         
             carinf.country = card.country;
             carinf.province = card.province;
