@@ -183,6 +183,7 @@ namespace LawTests
             Card c = b.CardInf(id);
             Assert.Equal(new[] { group, name, "中国", "东城区" }, new[] { c.groupname, c.name, c.country, c.county });
             Assert.Equal(DateTime.Today, c.birth);
+            Assert.Single(b.getCardPrint(new List<string> { group, group.Substring(0, 2) }, 1), x => x.cardid == id);
             Assert.Equal("删除失败，请重新尝试！", b.delCardGroup(g));
 
             c.name = "李" + Tag; c.groupname = "委托人";

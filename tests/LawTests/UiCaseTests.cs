@@ -86,10 +86,13 @@ namespace LawTests
                 Ui.F<Control>(f, "fsscasename").Text = name;
                 Ui.F<Control>(f, "fssaffairs").Text = "买卖合同纠纷";
                 Ui.F<Control>(f, "fsscustomname").Text = "客户" + Ui.Tag;
+                Ui.F<Control>(f, "fsscharges").Text = "";
                 Ui.Click(f, "fssadd");
                 Assert.True(f.IsDisposed, string.Join(";", Ui.Said));
                 Assert.Equal("添加成功", Ui.Said.Last().Split('|')[0]);
-                Assert.Equal("非诉讼事务", new LawBLL.EnrolledBLL().getCase(int.Parse(Row(list, name).Name)).casetype_tbl.typename.Trim());
+                var stored = new LawBLL.EnrolledBLL().getCase(int.Parse(Row(list, name).Name));
+                Assert.Equal("非诉讼事务", stored.casetype_tbl.typename.Trim());
+                Assert.Equal(0m, stored.charges);
             });
         }
 

@@ -61,6 +61,34 @@ namespace LawTests
         }
 
         [Fact]
+        public void GroupEditedStraightInTheCardTreeRenamesThatGroup()
+        {
+            MainForm m = Ui.Main();
+            var cards = Ui.Tab<com.minonix.gui.card.NameCardListPanel>(m);
+            Ui.Run(() => m.tabControl.SelectedTab = m.tabControl.Tabs[1]);
+            Ui.Pump();
+            Ui.Run(() =>
+            {
+                var tree = Ui.F<AdvTree>(cards, "cardTree");
+                Action<string> type = text =>
+                {
+                    var editor = tree.Controls.OfType<TextBox>().Single();
+                    editor.Text = text;
+                    Ui.Call(editor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                };
+                var add = Ui.F<ToolStripItem>(cards, "添加组别ToolStripMenuItem");
+                add.PerformClick(); type("甲" + Ui.Tag);
+                add.PerformClick(); type("乙" + Ui.Tag);
+                Node first = tree.Nodes.Single(g => g.Text == "甲" + Ui.Tag);
+                tree.SelectedNode = first;
+                first.BeginEdit(); type("丙" + Ui.Tag);
+                var names = LawEntity.Linq.GetLinq().cardgroup_tbl.Select(g => g.groupname.Trim()).ToList();
+                Assert.Contains("丙" + Ui.Tag, names);
+                Assert.Contains("乙" + Ui.Tag, names);
+            });
+        }
+
+        [Fact]
         public void LawyerIsAddedEditedAndDeletedFromTheLawyerList()
         {
             MainForm m = Ui.Main();
