@@ -55,18 +55,18 @@ namespace com.minonix.gui.lawcase
                            // The list is fetched again after storing, so the page count includes
                            // the stored case. It is limited to Program.userid.
                            caselistpanel.listCase = enrolledBll.getCaseView(Program.userid);                     
-                           // qurtient holds the remainder and remain the quotient of Count / 20. A
+                           // remainder and fullPages are Count % 20 and Count / 20. A
                            // partial last page adds one: 45 cases give 5 and 2, so 3 pages; 40
                            // cases give 0 and 2, so 2 pages.
-                           int qurtient = ((caselistpanel.listCase.Count) % 20);                                 //余
-                           int remain = (caselistpanel.listCase.Count) / 20;                                    //商
-                           if (qurtient > 0)
+                           int remainder = ((caselistpanel.listCase.Count) % 20);                                 //余
+                           int fullPages = (caselistpanel.listCase.Count) / 20;                                    //商
+                           if (remainder > 0)
                            {
-                               this.caselistpanel.label2.Text = (remain + 1).ToString();                          //总页数
+                               this.caselistpanel.label2.Text = (fullPages + 1).ToString();                          //总页数
                            }
                            else
                            {
-                               this.caselistpanel.label2.Text = remain.ToString();
+                               this.caselistpanel.label2.Text = fullPages.ToString();
                            }
                            // The current page is set to the last one so the new or edited case's
                            // page is the one shown. With no cases both labels read "0".
@@ -115,15 +115,15 @@ namespace com.minonix.gui.lawcase
                                   // Same refresh and last-page paging as above, without the
                                   // use-count increase.
                                   caselistpanel.listCase = enrolledBll.getCaseView(Program.userid);
-                                  int qurtient = ((caselistpanel.listCase.Count) % 20);                                 //余
-                                  int remain = (caselistpanel.listCase.Count) / 20;                                    //商
-                                  if (qurtient > 0)
+                                  int remainder = ((caselistpanel.listCase.Count) % 20);                                 //余
+                                  int fullPages = (caselistpanel.listCase.Count) / 20;                                    //商
+                                  if (remainder > 0)
                                   {
-                                      this.caselistpanel.label2.Text = (remain + 1).ToString();                          //总页数
+                                      this.caselistpanel.label2.Text = (fullPages + 1).ToString();                          //总页数
                                   }
                                   else
                                   {
-                                      this.caselistpanel.label2.Text = remain.ToString();
+                                      this.caselistpanel.label2.Text = fullPages.ToString();
                                   }
                                   if (this.caselistpanel.label2.Text != "0")
                                   {
@@ -198,15 +198,15 @@ namespace com.minonix.gui.lawcase
                                TaskDialog.Show(taskDialogInfo);
                                // Same refresh and last-page paging as on the add path.
                                caselistpanel.listCase = enrolledBll.getCaseView(Program.userid);   
-                               int qurtient = ((caselistpanel.listCase.Count) % 20);                                 //余
-                               int remain = (caselistpanel.listCase.Count) / 20;                                    //商
-                               if (qurtient > 0)
+                               int remainder = ((caselistpanel.listCase.Count) % 20);                                 //余
+                               int fullPages = (caselistpanel.listCase.Count) / 20;                                    //商
+                               if (remainder > 0)
                                {
-                                   this.caselistpanel.label2.Text = (remain + 1).ToString();                          //总页数
+                                   this.caselistpanel.label2.Text = (fullPages + 1).ToString();                          //总页数
                                }
                                else
                                {
-                                   this.caselistpanel.label2.Text = remain.ToString();
+                                   this.caselistpanel.label2.Text = fullPages.ToString();
                                }
                                if (this.caselistpanel.label2.Text != "0")
                                {
@@ -249,15 +249,15 @@ namespace com.minonix.gui.lawcase
                                 TaskDialogInfo taskDialogInfo1 = new TaskDialogInfo("提示", eTaskDialogIcon.Information, "修改成功", "您的修改已经提交，再次点击可查看提交后的信息", eTaskDialogButton.Ok, eTaskDialogBackgroundColor.Green);
                                 TaskDialog.Show(taskDialogInfo1);
                                 caselistpanel.listCase = enrolledBll.getCaseView(Program.userid);
-                                int qurtient = ((caselistpanel.listCase.Count) % 20);                                 //余
-                                int remain = (caselistpanel.listCase.Count) / 20;                                    //商
-                                if (qurtient > 0)
+                                int remainder = ((caselistpanel.listCase.Count) % 20);                                 //余
+                                int fullPages = (caselistpanel.listCase.Count) / 20;                                    //商
+                                if (remainder > 0)
                                 {
-                                    this.caselistpanel.label2.Text = (remain + 1).ToString();                          //总页数
+                                    this.caselistpanel.label2.Text = (fullPages + 1).ToString();                          //总页数
                                 }
                                 else
                                 {
-                                    this.caselistpanel.label2.Text = remain.ToString();
+                                    this.caselistpanel.label2.Text = fullPages.ToString();
                                 }
                                 if (this.caselistpanel.label2.Text != "0")
                                 {

@@ -128,15 +128,15 @@ namespace com.minonix.gui.lawcase
                             // with remainder 5, so 3 pages. 40 cases give exactly 2 pages, and 0
                             // cases give "0".
                             caselistpanel.listCase = enrolledBll.getCaseView(Program.userid);
-                            int a = caselistpanel.listCase.Count % 20;
-                            int b = caselistpanel.listCase.Count / 20;
-                            if (a > 0)
+                            int remainder = caselistpanel.listCase.Count % 20;
+                            int fullPages = caselistpanel.listCase.Count / 20;
+                            if (remainder > 0)
                             {
-                                caselistpanel.label2.Text = (b + 1).ToString();
+                                caselistpanel.label2.Text = (fullPages + 1).ToString();
                             }
                             else
                             {
-                                caselistpanel.label2.Text = b.ToString();
+                                caselistpanel.label2.Text = fullPages.ToString();
                             }
                             // The current-page label jumps to the last page, so the case just
                             // saved is on screen. An empty list keeps it at "0".
@@ -233,15 +233,15 @@ namespace com.minonix.gui.lawcase
                                 TaskDialogInfo i = new TaskDialogInfo("提示", eTaskDialogIcon.Information, "添加成功", "案件添加会将案件添加至案件数据库", eTaskDialogButton.Ok, eTaskDialogBackgroundColor.Green);
                                 TaskDialog.Show(i);
                                 caselistpanel.listCase = enrolledBll.getCaseView(Program.userid);
-                                int a = caselistpanel.listCase.Count % 20;
-                                int b = caselistpanel.listCase.Count / 20;
-                                if (a > 0)
+                                int remainder = caselistpanel.listCase.Count % 20;
+                                int fullPages = caselistpanel.listCase.Count / 20;
+                                if (remainder > 0)
                                 {
-                                    caselistpanel.label2.Text = (b + 1).ToString();
+                                    caselistpanel.label2.Text = (fullPages + 1).ToString();
                                 }
                                 else
                                 {
-                                    caselistpanel.label2.Text = b.ToString();
+                                    caselistpanel.label2.Text = fullPages.ToString();
                                 }
                                 if (caselistpanel.label2.Text != "0")
                                 {
@@ -364,15 +364,15 @@ namespace com.minonix.gui.lawcase
                             TaskDialogInfo info = new TaskDialogInfo("提示", eTaskDialogIcon.Information, "修改成功", "您的修改已经提交，再次点击可查看提交后的信息", eTaskDialogButton.Ok, eTaskDialogBackgroundColor.Green);
                             TaskDialog.Show(info);
                             caselistpanel.listCase = enrolledBll.getCaseView(Program.userid);
-                            int a = caselistpanel.listCase.Count % 20;
-                            int b = caselistpanel.listCase.Count / 20;
-                            if (a > 0)
+                            int remainder = caselistpanel.listCase.Count % 20;
+                            int fullPages = caselistpanel.listCase.Count / 20;
+                            if (remainder > 0)
                             {
-                                caselistpanel.label2.Text = (b + 1).ToString();
+                                caselistpanel.label2.Text = (fullPages + 1).ToString();
                             }
                             else
                             {
-                                caselistpanel.label2.Text = b.ToString();
+                                caselistpanel.label2.Text = fullPages.ToString();
                             }
                             if (caselistpanel.label2.Text != "0")
                             {
@@ -463,15 +463,15 @@ namespace com.minonix.gui.lawcase
                                 TaskDialogInfo info = new TaskDialogInfo("提示", eTaskDialogIcon.Information, "修改成功", "您的修改已经提交，再次点击可查看提交后的信息", eTaskDialogButton.Ok, eTaskDialogBackgroundColor.Green);
                                 TaskDialog.Show(info);
                                 caselistpanel.listCase = enrolledBll.getCaseView(Program.userid);
-                                int a = caselistpanel.listCase.Count % 20;
-                                int b = caselistpanel.listCase.Count / 20;
-                                if (a > 0)
+                                int remainder = caselistpanel.listCase.Count % 20;
+                                int fullPages = caselistpanel.listCase.Count / 20;
+                                if (remainder > 0)
                                 {
-                                    caselistpanel.label2.Text = (b + 1).ToString();
+                                    caselistpanel.label2.Text = (fullPages + 1).ToString();
                                 }
                                 else
                                 {
-                                    caselistpanel.label2.Text = b.ToString();
+                                    caselistpanel.label2.Text = fullPages.ToString();
                                 }
                                 if (caselistpanel.label2.Text != "0")
                                 {
