@@ -161,7 +161,7 @@ namespace com.minonix.gui.doc
         /// <summary>
         /// Holds the group node being added or renamed, for AfterCellEdit.
         /// </summary>
-        private DevComponents.AdvTree.Node fouceNode = null;
+        private DevComponents.AdvTree.Node focusNode = null;
         private LawBLL.DocBLL docbll = new LawBLL.DocBLL();
         private ActivateAndDownBLL2 addbll2 = new ActivateAndDownBLL2();
 
@@ -318,33 +318,33 @@ namespace com.minonix.gui.doc
             r.TagString = "分组";  //标记
             advTree1.Nodes.Add(r);
             r.BeginEdit();//开始编辑
-            this.fouceNode = r;
+            this.focusNode = r;
         }
 
         //修改分组时name为列表id
         private void advTree1_AfterCellEdit(object sender, DevComponents.AdvTree.CellEditEventArgs e)
         {
-            // fouceNode is set only by the add-group and rename-group menu items. Edits of any
+            // focusNode is set only by the add-group and rename-group menu items. Edits of any
             // other cell do nothing here.
-            if (fouceNode != null)
+            if (focusNode != null)
             {
-                if (fouceNode.Name == "添加分组")
+                if (focusNode.Name == "添加分组")
                 {
                     // An empty name or the untouched prompt text drops the unsaved node without
                     // writing anything.
                     if (e.NewText == "")
                     {
-                        advTree1.Nodes.Remove(fouceNode);
+                        advTree1.Nodes.Remove(focusNode);
                     }
                     else if (e.NewText == "请输入分组名称")
                     {
-                        advTree1.Nodes.Remove(fouceNode);
+                        advTree1.Nodes.Remove(focusNode);
                     }
                     else if (e.NewText == "未分组")
                     {
                         DevComponents.DotNetBar.TaskDialogInfo taskDialog = new DevComponents.DotNetBar.TaskDialogInfo("提示", DevComponents.DotNetBar.eTaskDialogIcon.Information, "添加失败!", "不能以\"未分组\"命名。", DevComponents.DotNetBar.eTaskDialogButton.Ok);
                         DevComponents.DotNetBar.TaskDialog.Show(taskDialog);
-                        advTree1.Nodes.Remove(fouceNode);
+                        advTree1.Nodes.Remove(focusNode);
                     }
                     else
                     {
@@ -354,14 +354,14 @@ namespace com.minonix.gui.doc
                         string result = docbll.addUFT(u, ref fgroupid);
                         if (result != "")
                         {
-                            advTree1.Nodes.Remove(fouceNode);
+                            advTree1.Nodes.Remove(focusNode);
                             DevComponents.DotNetBar.TaskDialogInfo taskDialog = new DevComponents.DotNetBar.TaskDialogInfo("提示", DevComponents.DotNetBar.eTaskDialogIcon.Information, "添加失败!", result, DevComponents.DotNetBar.eTaskDialogButton.Ok);
                             DevComponents.DotNetBar.TaskDialog.Show(taskDialog);
                         }
                         else
                         {
-                            fouceNode.Name = fgroupid.ToString();
-                            fouceNode.Text = e.NewText;
+                            focusNode.Name = fgroupid.ToString();
+                            focusNode.Text = e.NewText;
                             List<unitfiletype_tbl> luft = docbll.getUFT();
                             typeLoad(luft);
                         }
@@ -371,7 +371,7 @@ namespace com.minonix.gui.doc
                 {
                     // Inside AfterCellEdit the node still shows its old text, so it is kept here
                     // to restore if the rename is blank or rejected.
-                    string newtext = fouceNode.Text;
+                    string newtext = focusNode.Text;
 
                     if (e.NewText == "")
                     {
@@ -381,7 +381,7 @@ namespace com.minonix.gui.doc
                     {
                         unitfiletype_tbl u = new unitfiletype_tbl();
                         u.fgroupname = e.NewText;
-                        u.fgroupid = Int32.Parse(fouceNode.Name);
+                        u.fgroupid = Int32.Parse(focusNode.Name);
                         string result = docbll.editUFT(u);
                         if (result != "")
                         {
@@ -391,7 +391,7 @@ namespace com.minonix.gui.doc
                         }
                         else
                         {
-                            fouceNode.Text = e.NewText;
+                            focusNode.Text = e.NewText;
                             List<unitfiletype_tbl> luft = docbll.getUFT();
                             typeLoad(luft);
                         }
@@ -409,8 +409,8 @@ namespace com.minonix.gui.doc
             // Renaming starts an in-place edit, and AfterCellEdit saves the new name.
             if (advTree1.SelectedNode != null && advTree1.SelectedNode.TagString == "分组")
             {
-                fouceNode = advTree1.SelectedNode;
-                fouceNode.BeginEdit();
+                focusNode = advTree1.SelectedNode;
+                focusNode.BeginEdit();
             }
             else
             {

@@ -405,14 +405,14 @@ namespace com.minonix.gui.finance
 
             tempNode.BeginEdit();
             //焦点设置为该node
-            fouceNode = tempNode;
+            focusNode = tempNode;
         }
 
         /// <summary>
         /// The group node being added or renamed; set by the add and rename handlers and read in
         /// advTree1_AfterCellEdit.
         /// </summary>
-        DevComponents.AdvTree.Node fouceNode = null;
+        DevComponents.AdvTree.Node focusNode = null;
 
         /// <summary>
         /// 
@@ -425,22 +425,22 @@ namespace com.minonix.gui.finance
         {
             //为了简便条用添加事件之后立即使用编辑事件
 
-            if (fouceNode != null)
+            if (focusNode != null)
             { 
                 //需要判断是不是添加分类
-                if (fouceNode.Name == "添加分组")
+                if (focusNode.Name == "添加分组")
                 {
                     // An empty name, the unchanged placeholder text or the reserved "未分组" name
                     // drops the unsaved node, and nothing is written to the store.
                     if (e.NewText == "")
                     {
 
-                        advTree1.Nodes.Remove(fouceNode);
+                        advTree1.Nodes.Remove(focusNode);
 
                     }
                     else if (e.NewText == "请输入分组名称")
                     {
-                        advTree1.Nodes.Remove(fouceNode); 
+                        advTree1.Nodes.Remove(focusNode); 
                     }
                     else if (e.NewText == "未分组")
                     {
@@ -448,7 +448,7 @@ namespace com.minonix.gui.finance
                         "不能以\"未分组\"命名。", eTaskDialogButton.OK);
                         TaskDialog.Show(info);
 
-                        advTree1.Nodes.Remove(fouceNode); 
+                        advTree1.Nodes.Remove(focusNode); 
                     }
                     else
                     {
@@ -459,7 +459,7 @@ namespace com.minonix.gui.finance
                         string rest =  docbll.addfinancetype(finan, ref id);
                         if (rest != "")
                         {
-                            advTree1.Nodes.Remove(fouceNode);
+                            advTree1.Nodes.Remove(focusNode);
                                 //提示出错
                                 TaskDialogInfo info2 = new TaskDialogInfo("提示", eTaskDialogIcon.BalloonWarning, "添加失败!",
                                     rest, eTaskDialogButton.OK);
@@ -469,8 +469,8 @@ namespace com.minonix.gui.finance
                         {
                             // The store id replaces the "添加分组" marker, so later int.Parse calls
                             // work and a later edit of this node counts as a rename.
-                            fouceNode.Name = id.ToString();
-                            fouceNode.Text = e.NewText;
+                            focusNode.Name = id.ToString();
+                            focusNode.Text = e.NewText;
                         }
                     }
                 }
@@ -478,7 +478,7 @@ namespace com.minonix.gui.finance
                 {
                     // The node still shows the old text here, so it can be put back if the name is
                     // empty or the update fails.
-                    string oldName = fouceNode.Text;
+                    string oldName = focusNode.Text;
                     if (e.NewText == "")
                     {
                         //不修改
@@ -489,7 +489,7 @@ namespace com.minonix.gui.finance
                         //跟新分类名称
                         financetype_tbl finan = new financetype_tbl();
                         finan.filetypename = e.NewText;
-                        finan.filetypeid = int.Parse(fouceNode.Name);
+                        finan.filetypeid = int.Parse(focusNode.Name);
                         string rest = docbll.editfinancetype(finan);
                         if (rest != "")
                         {
@@ -501,7 +501,7 @@ namespace com.minonix.gui.finance
                         }
                         else
                         {
-                            fouceNode.Text = e.NewText;
+                            focusNode.Text = e.NewText;
                         }
                     }
 
@@ -522,8 +522,8 @@ namespace com.minonix.gui.finance
             if (advTree1.SelectedNode != null && advTree1.SelectedNode.TagString == "分组" )
             {
                 // The rename itself is saved in advTree1_AfterCellEdit.
-                fouceNode = advTree1.SelectedNode;
-                fouceNode.BeginEdit();
+                focusNode = advTree1.SelectedNode;
+                focusNode.BeginEdit();
             }
             else
             {

@@ -352,8 +352,8 @@ namespace com.minonix.gui.lawcase
         }
         private void CaseMemo_Load(object sender, EventArgs e)
         {
-            case_tbl hacker = casebll.getCase(id);
-            casename.Text = hacker.casename; //通过id 区casename传递过来          
+            case_tbl caseRow = casebll.getCase(id);
+            casename.Text = caseRow.casename; //通过id 区casename传递过来          
         }
         private void casename_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {

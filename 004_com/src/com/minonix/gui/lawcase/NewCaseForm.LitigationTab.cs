@@ -20,8 +20,8 @@ namespace com.minonix.gui.lawcase
         {
             // The card is built once, before either mode runs, and is passed to enrolled or
             // editCase together with the case data.
-            Card baby = new Card();
-            CustomCard(baby);                                   //录入卡片
+            Card clientCard = new Card();
+            CustomCard(clientCard);                                   //录入卡片
             // These are two separate ifs, not else-if. Only one runs because the caption does not
             // change in between; any other caption does nothing.
             if (addcase.Text == "添加")
@@ -44,7 +44,7 @@ namespace com.minonix.gui.lawcase
                            return;
                        }
 
-                       bool currentStatus = enrolledBll.enrolled(caseinfo, baby);          //第二个参数-录入的卡片，核算是新建还是更新
+                       bool currentStatus = enrolledBll.enrolled(caseinfo, clientCard);          //第二个参数-录入的卡片，核算是新建还是更新
 
                        // On a false result no message is shown here and the form stays open with
                        // its data.
@@ -106,7 +106,7 @@ namespace com.minonix.gui.lawcase
                                   return;
                               }
 
-                              bool currentStatus = enrolledBll.enrolled(caseinfo, baby);          //第二个参数-录入的卡片，核算是新建还是更新
+                              bool currentStatus = enrolledBll.enrolled(caseinfo, clientCard);          //第二个参数-录入的卡片，核算是新建还是更新
 
                               if (currentStatus)
                               {
@@ -190,7 +190,7 @@ namespace com.minonix.gui.lawcase
 
                          // CID picks the case to overwrite. On false, the failure dialog below
                          // asks the user to check the business type.
-                         bool currentStatus = enrolledBll.editCase(CID, caseinfo, baby);       //录入的卡片，核算是新建还是更新
+                         bool currentStatus = enrolledBll.editCase(CID, caseinfo, clientCard);       //录入的卡片，核算是新建还是更新
 
                          if (currentStatus)
                          {
@@ -242,7 +242,7 @@ namespace com.minonix.gui.lawcase
 
                             // Edit path after the user confirms a cause outside the list. Error
                             // marks are not cleared here.
-                            bool currentStatus = enrolledBll.editCase(CID, caseinfo, baby);       //录入的卡片，核算是新建还是更新
+                            bool currentStatus = enrolledBll.editCase(CID, caseinfo, clientCard);       //录入的卡片，核算是新建还是更新
 
                             if (currentStatus)
                             {
