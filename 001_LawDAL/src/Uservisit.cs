@@ -18,10 +18,9 @@ namespace LawDAL
             var u = from us in ldb.user_tbl where us.username == usname select us;
             try
             {
-                string usnameone = "";
                 // With no match, FirstOrDefault gives null and reading username throws, so the
                 // catch returns null.
-                usnameone = u.FirstOrDefault().username;
+                string usnameone = u.FirstOrDefault().username;
                 if(transform(usnameone)==transform(usname))
                 {
                     return u.FirstOrDefault();
@@ -52,9 +51,8 @@ namespace LawDAL
         /// </summary>
         private string transform(string temp)
         {
-            string temone = temp;
             byte[] array;
-            array = System.Text.Encoding.ASCII.GetBytes(temone);
+            array = System.Text.Encoding.ASCII.GetBytes(temp);
 
             string end = "";
             for (int i = 0; i < array.Length; i++)

@@ -61,8 +61,7 @@ namespace Elrilia
             byte[] bytes = Encoding.UTF8.GetBytes(json);
             using (MemoryStream ms = new MemoryStream(bytes))
             {
-                object obj = jsonSer.ReadObject(ms);
-                return obj;
+                return jsonSer.ReadObject(ms);
             }
         }
         #endregion
@@ -94,8 +93,7 @@ namespace Elrilia
             IFormatter format = new BinaryFormatter();
             using (Stream Configfile = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read))
             {
-                object obj = (object)format.Deserialize(Configfile);
-                return obj;
+                return format.Deserialize(Configfile);
             }
         }
 
@@ -125,8 +123,7 @@ namespace Elrilia
             XmlSerializer xs = new XmlSerializer(type);
             using (Stream Configfile = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read))
             {
-                object obj = (object)xs.Deserialize(Configfile);
-                return obj;
+                return xs.Deserialize(Configfile);
             }
         }
         #endregion
@@ -317,8 +314,7 @@ namespace Elrilia
                 CryptoStream cst = new CryptoStream(ms, cryptoProvider.CreateDecryptor
                     (byKey, byIV), CryptoStreamMode.Read);
                 StreamReader sr = new StreamReader(cst);
-                string str = sr.ReadToEnd();
-                return str;
+                return sr.ReadToEnd();
             }
             catch
             {

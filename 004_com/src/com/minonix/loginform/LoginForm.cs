@@ -154,7 +154,7 @@ namespace com.minonix.loginform
         public LoginForm()
         {
             InitializeComponent();
-            Elrilia.Form.FormMove fm = new Elrilia.Form.FormMove(this, true, new object[] { this.reflectionImage1, this, this.label_link, this.labelX1, this.labelX2,this.labelX3,this.panelEx2,this.panelEx2.Controls });
+            new Elrilia.Form.FormMove(this, true, new object[] { this.reflectionImage1, this, this.label_link, this.labelX1, this.labelX2,this.labelX3,this.panelEx2,this.panelEx2.Controls });
            
 
             Thread th = new Thread(new ThreadStart(connect));

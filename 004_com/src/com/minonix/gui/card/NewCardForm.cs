@@ -1112,7 +1112,7 @@ namespace com.minonix.gui.card
                 if (gender.Text == "男")
                     card.gender = true;
                 else card.gender = false;
-                card.birth =(DateTime) birth.Value;
+                card.birth = birth.Value;
                 card.country = country.Text;
                 // Province, city and county are saved by their displayed text, not by the ids kept
                 // in the item tags.
@@ -1178,7 +1178,7 @@ namespace com.minonix.gui.card
                 if (gender.Text == "男")
                     cardi.gender = true;
                 else cardi.gender = false;
-                cardi.birth =(DateTime) birth.Value;
+                cardi.birth = birth.Value;
                 cardi.country = country.Text;
                 cardi.province = province.Text;
                 cardi.city  = city.Text;
