@@ -80,13 +80,10 @@ namespace com.minonix.gui.lawcase
             newCase.chargetype = chargetype.Text;
             // An empty fee box keeps the caseInit value. Text that is not a decimal marks the box
             // and null is returned, so nothing is saved.
-            decimal? fee, feePaid;
-            if (!TryReadFee(charges, out fee) || !TryReadFee(chargespaid, out feePaid))
+            if (!TryReadFee(charges, v => newCase.charges = v) || !TryReadFee(chargespaid, v => newCase.chargespaid = v))
             {
                 return null;
             }
-            if (fee.HasValue) newCase.charges = fee.Value;
-            if (feePaid.HasValue) newCase.chargespaid = feePaid.Value;
             // A picker left at MinValue does not overwrite the date from caseInit. The other date
             // checks below follow the same rule.
             if (receivecasedate.Value != DateTime.MinValue)
@@ -184,12 +181,10 @@ namespace com.minonix.gui.lawcase
                     newCase.judgedate = determinedate.Value;
                 }
                 newCase.verdictbobkid = verdictbobkid.Text;
-                decimal? target;
-                if (!TryReadFee(targetcharge, out target))
+                if (!TryReadFee(targetcharge, v => newCase.targetcharge = v))
                 {
                     return null;
                 }
-                if (target.HasValue) newCase.targetcharge = target.Value;
                 newCase.court = court.Text;
             }
             if (belongs == "刑事诉讼辩护及代理")

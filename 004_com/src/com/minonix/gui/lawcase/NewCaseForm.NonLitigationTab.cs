@@ -67,13 +67,10 @@ namespace com.minonix.gui.lawcase
                         aCase.chargetype = fsschargetype.Text;
                         // An empty fee box keeps its caseInit value. Text like "1..2" that the
                         // KeyPress filter lets through marks the box and nothing is saved.
-                        decimal? fee, feePaid;
-                        if (!TryReadFee(fsscharges, out fee) || !TryReadFee(fsschargespaid, out feePaid))
+                        if (!TryReadFee(fsscharges, v => aCase.charges = v) || !TryReadFee(fsschargespaid, v => aCase.chargespaid = v))
                         {
                             return;
                         }
-                        if (fee.HasValue) aCase.charges = fee.Value;
-                        if (feePaid.HasValue) aCase.chargespaid = feePaid.Value;
                         // DateTime.MinValue means the picker was left empty. In that case the
                         // caseInit value is kept instead of writing MinValue.
                         if (fssreceivetime.Value != DateTime.MinValue)
@@ -105,12 +102,10 @@ namespace com.minonix.gui.lawcase
                             }
                             // Only read for the advisory type ("法律顾问"); an empty box keeps the
                             // caseInit value.
-                            decimal? adviseFee;
-                            if (!TryReadFee(advisecharge, out adviseFee))
+                            if (!TryReadFee(advisecharge, v => aCase.advisecharge = v))
                             {
                                 return;
                             }
-                            if (adviseFee.HasValue) aCase.advisecharge = adviseFee.Value;
                             aCase.adviseunittype = adviseunittype.Text;
                             aCase.adviseunitrid = adviseunitrid.Text;
                             aCase.adviseunitbiz = adviseunitbiz.Text;
@@ -186,13 +181,10 @@ namespace com.minonix.gui.lawcase
                             aCase.leadname = item.Tag.ToString() + "|" + item.Text;
                             aCase.aidname = fssaidname.Text;
                             aCase.chargetype = fsschargetype.Text;
-                            decimal? fee, feePaid;
-                            if (!TryReadFee(fsscharges, out fee) || !TryReadFee(fsschargespaid, out feePaid))
+                            if (!TryReadFee(fsscharges, v => aCase.charges = v) || !TryReadFee(fsschargespaid, v => aCase.chargespaid = v))
                             {
                                 return;
                             }
-                            if (fee.HasValue) aCase.charges = fee.Value;
-                            if (feePaid.HasValue) aCase.chargespaid = feePaid.Value;
                             if (fssreceivetime.Value != DateTime.MinValue)
                             {
                                 aCase.receivecasedate = fssreceivetime.Value;
@@ -216,12 +208,10 @@ namespace com.minonix.gui.lawcase
                                 {
                                     aCase.advisetotime = advisetotime.Value;
                                 }
-                                decimal? adviseFee;
-                                if (!TryReadFee(advisecharge, out adviseFee))
+                                if (!TryReadFee(advisecharge, v => aCase.advisecharge = v))
                                 {
                                     return;
                                 }
-                                if (adviseFee.HasValue) aCase.advisecharge = adviseFee.Value;
                                 aCase.adviseunittype = adviseunittype.Text;
                                 aCase.adviseunitrid = adviseunitrid.Text;
                                 aCase.adviseunitbiz = adviseunitbiz.Text;
@@ -315,13 +305,10 @@ namespace com.minonix.gui.lawcase
                         aCase.leadname = item.Tag.ToString() + "|" + item.Text;
                         aCase.aidname = fssaidname.Text;
                         aCase.chargetype = fsschargetype.Text;
-                        decimal? fee, feePaid;
-                        if (!TryReadFee(fsscharges, out fee) || !TryReadFee(fsschargespaid, out feePaid))
+                        if (!TryReadFee(fsscharges, v => aCase.charges = v) || !TryReadFee(fsschargespaid, v => aCase.chargespaid = v))
                         {
                             return;
                         }
-                        if (fee.HasValue) aCase.charges = fee.Value;
-                        if (feePaid.HasValue) aCase.chargespaid = feePaid.Value;
                         if (fssreceivetime.Value != DateTime.MinValue)
                         {
                             aCase.receivecasedate = fssreceivetime.Value;
@@ -345,12 +332,10 @@ namespace com.minonix.gui.lawcase
                             {
                                 aCase.advisetotime = advisetotime.Value;
                             }
-                            decimal? adviseFee;
-                            if (!TryReadFee(advisecharge, out adviseFee))
+                            if (!TryReadFee(advisecharge, v => aCase.advisecharge = v))
                             {
                                 return;
                             }
-                            if (adviseFee.HasValue) aCase.advisecharge = adviseFee.Value;
                             aCase.adviseunittype = adviseunittype.Text;
                             aCase.adviseunitrid = adviseunitrid.Text;
                             aCase.adviseunitbiz = adviseunitbiz.Text;
@@ -416,13 +401,10 @@ namespace com.minonix.gui.lawcase
                             aCase.leadname = item.Tag.ToString() + "|" + item.Text;
                             aCase.aidname = fssaidname.Text;
                             aCase.chargetype = fsschargetype.Text;
-                            decimal? fee, feePaid;
-                            if (!TryReadFee(fsscharges, out fee) || !TryReadFee(fsschargespaid, out feePaid))
+                            if (!TryReadFee(fsscharges, v => aCase.charges = v) || !TryReadFee(fsschargespaid, v => aCase.chargespaid = v))
                             {
                                 return;
                             }
-                            if (fee.HasValue) aCase.charges = fee.Value;
-                            if (feePaid.HasValue) aCase.chargespaid = feePaid.Value;
                             if (fssreceivetime.Value != DateTime.MinValue)
                             {
                                 aCase.receivecasedate = fssreceivetime.Value;
@@ -446,12 +428,10 @@ namespace com.minonix.gui.lawcase
                                 {
                                     aCase.advisetotime = advisetotime.Value;
                                 }
-                                decimal? adviseFee;
-                                if (!TryReadFee(advisecharge, out adviseFee))
+                                if (!TryReadFee(advisecharge, v => aCase.advisecharge = v))
                                 {
                                     return;
                                 }
-                                if (adviseFee.HasValue) aCase.advisecharge = adviseFee.Value;
                                 aCase.adviseunittype = adviseunittype.Text;
                                 aCase.adviseunitrid = adviseunitrid.Text;
                                 aCase.adviseunitbiz = adviseunitbiz.Text;
@@ -524,11 +504,10 @@ namespace com.minonix.gui.lawcase
             }
         }
         /// <summary>
-        /// Empty text gives no value. Text that is not a decimal marks the box and returns false.
+        /// Empty text stores nothing. Text that is not a decimal marks the box and returns false.
         /// </summary>
-        private bool TryReadFee(Control box, out decimal? value)
+        private bool TryReadFee(Control box, Action<decimal> store)
         {
-            value = null;
             if (box.Text.Trim() == "")
             {
                 return true;
@@ -536,7 +515,7 @@ namespace com.minonix.gui.lawcase
             decimal parsed;
             if (decimal.TryParse(box.Text, out parsed))
             {
-                value = parsed;
+                store(parsed);
                 return true;
             }
             errorProvider1.SetError(box, "请输入正确的金额");
