@@ -89,7 +89,8 @@ namespace LawTests
                 var users = XDocument.Load("user.xml").Root.Elements("user").ToList();
                 Func<string, XElement> only = n => users.Single(u => (string)u.Element("username") == n);
                 Assert.Equal("", (string)only("Administrator").Element("password"));
-                Assert.Equal("pw", (string)only(second.username).Element("password"));
+                string kept = (string)only(second.username).Element("password");
+                Assert.True(kept != "" && kept != "pw", "remembered as " + kept);
                 Assert.Equal(second.userid.ToString(), (string)only(second.username).Attribute("ID"));
             }
             finally

@@ -32,10 +32,16 @@ namespace LawTests
                 Assert.Equal(0, l.loginmain);
                 Assert.Equal(new[] { "错误提示|密码错误，请重输！", "错误提示|用户名错误，请重输！" }, Ui.Said);
                 user.Text = "Administrator";
+                Ui.F<CheckBox>(l, "passwordcheckBox").Checked = true;
                 Ui.Click(l, "loginbutton");
                 Assert.Equal(1, l.loginmain);
                 Assert.Equal(1, l.userid);
                 Assert.True(l.IsDisposed);
+                l = new LoginForm();
+                l.Show();
+                Ui.F<Control>(l, "accountcomboBox").Text = "Administrator";
+                Ui.Call(l, "accountcomboBox_SelectedIndexChanged", null, System.EventArgs.Empty);
+                Assert.Equal("123456", Ui.F<Control>(l, "passwordtextBox").Text);
             });
         }
 

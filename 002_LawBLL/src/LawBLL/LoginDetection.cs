@@ -1,4 +1,7 @@
+using System;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using System.Data;
 using LawDAL;
 using System.Xml.Linq;
@@ -30,8 +33,9 @@ namespace LawBLL
             else if (user.password == paw)
             {
                 string p="";
+                // 记住的密码按当前系统用户加密保存
                 if (remember)
-                    p=paw;
+                    p = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(paw), null, DataProtectionScope.CurrentUser));
                 //写用户文件
                 XDocument xd = XDocument.Load("user.xml");
                 XElement xe = xd.Element("userlist");
@@ -51,6 +55,22 @@ namespace LawBLL
             }
             else
                 return "密码错误，请重输！";
+        }
+        /// <summary>
+        /// 读出记住的密码；不是本系统用户加密保存的，返回空
+        /// </summary>
+        /// <param name="stored">user.xml 中保存的密码</param>
+        /// <returns></returns>
+        public string rememberedPassword(string stored)
+        {
+            try
+            {
+                return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(stored), null, DataProtectionScope.CurrentUser));
+            }
+            catch
+            {
+                return "";
+            }
         }
     }
 }

@@ -258,7 +258,7 @@ namespace com.minonix.loginform
             var first = u3.FirstOrDefault();
             if (first == null)
                 return;
-            var c = first.Value.Substring(un.Length);
+            var c = new LoginDetection().rememberedPassword(first.Value.Substring(un.Length));
             if (c != "")
             {
                 passwordcheckBox.Checked = true;
