@@ -38,6 +38,68 @@ namespace LawTests
             Ui.Until(() => File.Exists(log) && File.ReadAllText(log).Contains(path));
             Assert.Empty(Ui.Said);
             Assert.True(File.Exists(path) && LawEntity.Linq.GetLinq().unitfile_tbl.Any(x => x.fileid == u.fileid));
+
+            // With no program to open it, a file that is there stays listed and on disk.
+            var fin = new LawEntity.financial_tbl { filename = "open.txt", filepath = path, posttime = DateTime.Now, userid = 1, filetypeid = 1, title = "1" };
+            Assert.Equal("", new LawBLL.DocBLL().addFinance(fin));
+            var finance = Ui.Tab<com.minonix.gui.finance.FinanceManage>(m);
+            Ui.Run(() => m.tabControl.SelectedTab = m.tabControl.Tabs[4]);
+            Ui.Pump();
+            string searchPath = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", "");
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Ui.F<ToolStripItem>(doc, "编辑ToolStripMenuItem").PerformClick();
+                    AdvTree tree = Ui.F<AdvTree>(finance, "advTree1");
+                    tree.SelectedNode = tree.Nodes.SelectMany(g => g.Nodes.Cast<Node>()).Single(x => x.Name == fin.fid.ToString());
+                    Ui.Call(finance, "node_NodeDoubleClick", tree.SelectedNode, EventArgs.Empty);
+                });
+            }
+            finally { Environment.SetEnvironmentVariable("PATH", searchPath); }
+            Assert.Equal(new[] { "打开失败!", "打开失败!" }, Ui.Said.Select(x => x.Split('|')[0]));
+            Assert.True(File.Exists(path) && LawEntity.Linq.GetLinq().unitfile_tbl.Any(x => x.fileid == u.fileid) && LawEntity.Linq.GetLinq().financial_tbl.Any(x => x.fid == fin.fid));
+        }
+
+        /// <summary>Answers the next open-file dialog with path.</summary>
+        static void ChooseFile(string path)
+        {
+            var t = new System.Windows.Forms.Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && x.GetType().Name == "DialogForm");
+                if (f == null) return;
+                t.Dispose();
+                var d = Ui.F<FileDialog>(f, "owner");
+                Ui.F<ComboBox>(d, "fileNameComboBox").Text = path;
+                Ui.Call(d, "OnClickOpenSaveButton", null, EventArgs.Empty);
+            };
+            t.Start();
+        }
+
+        [Fact]
+        public void FilesImportedUnderTheSameNameKeepTheirOwnContent()
+        {
+            string name = "同名" + Ui.Tag + ".txt";
+            string[] paths = { Path.GetFullPath(Path.Combine("a" + Ui.Tag, name)), Path.GetFullPath(Path.Combine("b" + Ui.Tag, name)) };
+            foreach (string p in paths) { Directory.CreateDirectory(Path.GetDirectoryName(p)); File.WriteAllText(p, p); }
+            MainForm m = Ui.Main();
+            var doc = Ui.Tab<DocManage>(m);
+            var finance = Ui.Tab<com.minonix.gui.finance.FinanceManage>(m);
+            Ui.Run(() =>
+            {
+                foreach (string p in paths)
+                {
+                    ChooseFile(p);
+                    Ui.F<ToolStripItem>(doc, "导入ToolStripMenuItem").PerformClick();
+                    ChooseFile(p);
+                    Ui.F<ToolStripItem>(finance, "导入ToolStripMenuItem").PerformClick();
+                }
+            });
+            var db = LawEntity.Linq.GetLinq();
+            Assert.Equal(paths, db.unitfile_tbl.Where(x => x.title == name).OrderBy(x => x.fileid).AsEnumerable().Select(x => File.ReadAllText(x.fcontent)));
+            Assert.Equal(paths, db.financial_tbl.Where(x => x.filename == name).OrderBy(x => x.fid).AsEnumerable().Select(x => File.ReadAllText(x.filepath)));
         }
 
         [Fact]

@@ -78,9 +78,14 @@ namespace com.minonix.gui.doc
             {
                 try
                 {
-                    // The path is opened with its associated program. If that fails, the record is
-                    // taken to point at a missing file and is deleted from the list.
+                    // The path is opened with its associated program. If that fails and the file is
+                    // missing, the record is deleted from the list.
                     Elrilia.Function.OpenFile(advTree1.SelectedNode.TagString);
+                }
+                catch (Exception ex) when (File.Exists(advTree1.SelectedNode.TagString))
+                {
+                    DevComponents.DotNetBar.TaskDialogInfo taskDialog = new DevComponents.DotNetBar.TaskDialogInfo("提示", DevComponents.DotNetBar.eTaskDialogIcon.Information, "打开失败!", ex.Message, DevComponents.DotNetBar.eTaskDialogButton.Ok);
+                    DevComponents.DotNetBar.TaskDialog.Show(taskDialog);
                 }
                 catch
                 {
@@ -191,9 +196,11 @@ namespace com.minonix.gui.doc
                 {
                     Directory.CreateDirectory(docInstallPath);
                 }
-                // Overwrite is on, so importing a second file with the same name replaces the
-                // earlier copy, and both records then point to the same path.
-                File.Copy(ofd.FileName, docInstallPath + "\\" + ofd.SafeFileName, true);
+                // A name already in the folder gets a number, so an earlier copy is never replaced.
+                string storedName = ofd.SafeFileName;
+                for (int n = 1; File.Exists(docInstallPath + "\\" + storedName); n++)
+                    storedName = Path.GetFileNameWithoutExtension(ofd.SafeFileName) + "(" + n + ")" + Path.GetExtension(ofd.SafeFileName);
+                File.Copy(ofd.FileName, docInstallPath + "\\" + storedName, true);
                 unitfile_tbl u = new unitfile_tbl();
                 u.title = ofd.SafeFileName;
                 u.posttime = System.DateTime.Today;
@@ -223,7 +230,7 @@ namespace com.minonix.gui.doc
                 }
                 // The record stores the copied file's path, not the source path. Opening and the
                 // missing-file check both use this path.
-                u.fcontent = docInstallPath + "\\" + ofd.SafeFileName;
+                u.fcontent = docInstallPath + "\\" + storedName;
                 //用户id
                 u.userid = global::minonix.Program.userid;
                 // Throughout this control the business layer returns "" on success and an error
@@ -252,12 +259,17 @@ namespace com.minonix.gui.doc
                 {
                     Elrilia.Function.OpenFile(advTree1.SelectedNode.TagString);
                 }
+                catch (Exception ex) when (File.Exists(advTree1.SelectedNode.TagString))
+                {
+                    DevComponents.DotNetBar.TaskDialogInfo taskDialog = new DevComponents.DotNetBar.TaskDialogInfo("提示", DevComponents.DotNetBar.eTaskDialogIcon.Information, "打开失败!", ex.Message, DevComponents.DotNetBar.eTaskDialogButton.Ok);
+                    DevComponents.DotNetBar.TaskDialog.Show(taskDialog);
+                }
                 catch
                 {
                     DevComponents.DotNetBar.TaskDialogInfo taskDialog = new DevComponents.DotNetBar.TaskDialogInfo("提示", DevComponents.DotNetBar.eTaskDialogIcon.Information, "打开失败!", "您选择的文件可能已经被删除。", DevComponents.DotNetBar.eTaskDialogButton.Ok);
                     DevComponents.DotNetBar.TaskDialog.Show(taskDialog);
-                    // Same as double-click: if opening fails, the record is removed and the tree
-                    // reloaded with no filter.
+                    // Same as double-click: if the file is missing, the record is removed and the
+                    // tree reloaded with no filter.
                     string result = docbll.delUF(Int32.Parse(advTree1.SelectedNode.Name));
                     if (result != "")
                     {

@@ -103,9 +103,14 @@ namespace com.minonix.gui.finance
             {
                 try
                 {
-                    // Any exception from Process.Start counts as a missing file. The record is
-                    // then removed from the store, but the file on disk is left alone.
+                    // If the file is missing, its record is removed from the store.
                     Elrilia.Function.OpenFile(advTree1.SelectedNode.TagString);
+                }
+                catch (Exception ex) when (File.Exists(advTree1.SelectedNode.TagString))
+                {
+                    TaskDialogInfo info = new TaskDialogInfo("提示", eTaskDialogIcon.BalloonWarning, "打开失败!",
+                    ex.Message, eTaskDialogButton.OK);
+                    TaskDialog.Show(info);
                 }
                 catch
                 {
@@ -177,8 +182,9 @@ namespace com.minonix.gui.finance
                     Directory.CreateDirectory(DocumentPath);
                 }
 
-                // Overwrite is on, so importing a second file with the same name replaces the
-                // earlier copy. Both records then point to the same path.
+                // A name already in the folder gets a number, so an earlier copy is never replaced.
+                for (int n = 1; File.Exists(DocumentPath + "\\" + filename); n++)
+                    filename = Path.GetFileNameWithoutExtension(openFileDialog.SafeFileName) + "(" + n + ")" + Path.GetExtension(openFileDialog.SafeFileName);
                 File.Copy(selectFilePath, DocumentPath + "\\" + filename,true);
                 FileInfo info = new FileInfo(selectFilePath);
 
@@ -283,6 +289,12 @@ namespace com.minonix.gui.finance
                 {
                     Elrilia.Function.OpenFile(advTree1.SelectedNode.TagString);
 
+                }
+                catch (Exception ex) when (File.Exists(advTree1.SelectedNode.TagString))
+                {
+                    TaskDialogInfo info = new TaskDialogInfo("提示", eTaskDialogIcon.BalloonWarning, "打开失败!",
+                    ex.Message, eTaskDialogButton.OK);
+                    TaskDialog.Show(info);
                 }
                 catch
                 {
