@@ -226,6 +226,11 @@ namespace LawTests
                 box.Text = court;
                 Ui.Click(list, "selbut");
                 Assert.Equal(new[] { name + "|" + court }, Ui.F<AdvTree>(list, "advTree1").Nodes.Select(r => r.Cells[2].Text + "|" + r.Cells[7].Text));
+                Ui.F<ComboBox>(list, "casetype").SelectedItem = "民事案件";
+                Ui.F<ComboBox>(list, "bustype").SelectedItem = "合同纠纷";
+                var parties = Ui.F<ComboBox>(list, "status").Items.Cast<object>().Select(i => i.ToString()).ToList();
+                Assert.Contains("原告", parties);
+                Assert.DoesNotContain("犯罪嫌疑人", parties);
             });
         }
 

@@ -1011,13 +1011,13 @@ namespace com.minonix.gui.lawcase
         {
             string belongs = casetype.Text;
             string phase_can = phase.Text;
-            // GetBelongs returns "" for an empty name, so the all choice reaches get_customtype as
-            // "".
+            // The chosen type is mapped to its group; GetBelongs returns "" for an empty name, so
+            // the all choice reaches get_customtype as "".
             if (belongs == "全部")
             {
                 belongs = "";
-                belongs = GetBelongs(belongs);
             }
+            belongs = GetBelongs(belongs);
             if (phase_can == "全部")
             {
                 phase_can = "";
