@@ -171,6 +171,7 @@ namespace minonix
                                     }
                                     else
                                     {
+                                        updateComplete = true;
                                         SetMsg(o2);
 
                                         
