@@ -38,8 +38,8 @@ namespace com.minonix.gui.lawcase
             {
                 //判断此案件是否已经添加过举证日期（以日程管理表作为判断依据）
                 schedule_tbl proofschedule = schedulebll.getCaseProofdate(caseid);
-                // The calendar entry is only created the first time; later edits do not change its
-                // date.
+                // The calendar entry is only created the first time; later edits move its date
+                // through EditProofdata below.
                 if (proofschedule == null)
                 {
                     ScheduleBll.Schedule schedule = new ScheduleBll.Schedule();
@@ -59,8 +59,8 @@ namespace com.minonix.gui.lawcase
                 }
                 //判断案件时间轴是否已经添加过
                 casecourse_tbl ccasecou = casebll.getCaseProofdate(caseid);
-                // Like the calendar entry, the timeline event is only added once and keeps its
-                // first date.
+                // Like the calendar entry, the timeline event is only added once; EditProofdata
+                // moves its date.
                 if (ccasecou == null)
                 {
                     bool s = casebll.saveCaseCourse(caseid, "案件举证", proofdate.Value);
