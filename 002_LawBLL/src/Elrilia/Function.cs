@@ -29,6 +29,17 @@ namespace Elrilia
             return Process.Start(new ProcessStartInfo("xdg-open", "\"" + path.Replace('\\', '/') + "\"") { UseShellExecute = false });
         }
 
+        /// <summary>
+        /// 文件夹中未被占用的文件名：重名时在名字后加 (1)、(2)…，导入的副本不会替换先前的副本
+        /// </summary>
+        public static string FreeFileName(string folder, string name)
+        {
+            string free = name;
+            for (int n = 1; File.Exists(folder + "\\" + free); n++)
+                free = Path.GetFileNameWithoutExtension(name) + "(" + n + ")" + Path.GetExtension(name);
+            return free;
+        }
+
 
         #region  JSON序列化和反序列化
         /// <summary>

@@ -197,9 +197,7 @@ namespace com.minonix.gui.doc
                     Directory.CreateDirectory(docInstallPath);
                 }
                 // A name already in the folder gets a number, so an earlier copy is never replaced.
-                string storedName = ofd.SafeFileName;
-                for (int n = 1; File.Exists(docInstallPath + "\\" + storedName); n++)
-                    storedName = Path.GetFileNameWithoutExtension(ofd.SafeFileName) + "(" + n + ")" + Path.GetExtension(ofd.SafeFileName);
+                string storedName = Elrilia.Function.FreeFileName(docInstallPath, ofd.SafeFileName);
                 File.Copy(ofd.FileName, docInstallPath + "\\" + storedName, true);
                 unitfile_tbl u = new unitfile_tbl();
                 u.title = ofd.SafeFileName;

@@ -183,8 +183,7 @@ namespace com.minonix.gui.finance
                 }
 
                 // A name already in the folder gets a number, so an earlier copy is never replaced.
-                for (int n = 1; File.Exists(DocumentPath + "\\" + filename); n++)
-                    filename = Path.GetFileNameWithoutExtension(openFileDialog.SafeFileName) + "(" + n + ")" + Path.GetExtension(openFileDialog.SafeFileName);
+                filename = Elrilia.Function.FreeFileName(DocumentPath, filename);
                 File.Copy(selectFilePath, DocumentPath + "\\" + filename,true);
                 FileInfo info = new FileInfo(selectFilePath);
 
