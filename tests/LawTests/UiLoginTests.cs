@@ -37,8 +37,11 @@ namespace LawTests
                 Assert.Equal(1, l.loginmain);
                 Assert.Equal(1, l.userid);
                 Assert.True(l.IsDisposed);
-                l = new LoginForm();
-                l.Show();
+            });
+            l = Ui.Run(() => { var f = new LoginForm(); f.Show(); return f; });
+            Ui.Until(() => Ui.F<Control>(l, "label_link").Text == "数据库已连接");
+            Ui.Run(() =>
+            {
                 Ui.F<Control>(l, "accountcomboBox").Text = "Administrator";
                 Ui.Call(l, "accountcomboBox_SelectedIndexChanged", null, System.EventArgs.Empty);
                 Assert.Equal("123456", Ui.F<Control>(l, "passwordtextBox").Text);
